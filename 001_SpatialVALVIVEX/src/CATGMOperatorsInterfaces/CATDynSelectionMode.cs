@@ -1,0 +1,12 @@
+namespace Spatial.VALVIVEX.CATGMOperatorsInterfaces
+{
+    public enum CATDynSelectionMode
+    {
+        /// <summary>
+        /// Keep mode is zero and therefore the default selection.
+        /// </summary>
+        CATDynKeepMode,
+        CATDynRemoveMode,
+        CATDynPositionVsPlaneMode
+    }
+}

@@ -1,0 +1,6 @@
+namespace Spatial.VALVIVEX.CATGMOperatorsInterfaces;
+
+public enum CATFrFTestOfConvergence {
+    CATFrFTestByAverageDeviation = 0,
+    CATFrFTestByMaxDeviation = 1,
+}

@@ -1,0 +1,6 @@
+namespace Spatial.VALVIVEX.CATGMOperatorsInterfaces;
+
+public enum CATFrFTopologicalSweepCircleCase {
+    CATFrFTopologicalSweepCircle_Unknown = 0,
+    CATFrFTopologicalSweepCircle_Case1 = 1,
+}

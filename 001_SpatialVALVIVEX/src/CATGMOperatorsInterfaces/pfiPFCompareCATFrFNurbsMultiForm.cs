@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace Spatial.VALVIVEX.CATGMOperatorsInterfaces;
+
+/// <summary>
+/// Comparer called from native code with Cdecl. It takes two native pointers and returns an int.
+/// </summary>
+[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+public delegate int pfiPFCompareCATFrFNurbsMultiForm(nint lhs, nint rhs);

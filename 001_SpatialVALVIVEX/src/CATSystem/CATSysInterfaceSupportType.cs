@@ -1,0 +1,7 @@
+namespace Spatial.VALVIVEX.CATSystem;
+
+public enum CATSysInterfaceSupportType {
+    CATSysDoesNotSupportInterface = 0,
+    CATSysSupportsInterface = 1,
+    CATSysSupportsInterfaceUsingCondition = 2,
+}
