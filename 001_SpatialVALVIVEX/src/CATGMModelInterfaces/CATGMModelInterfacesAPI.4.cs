@@ -6,7 +6,7 @@ namespace Spatial.VALVIVEX.CATGMModelInterfaces {
 /// then rethrow any native error before returning. A native null pointer becomes a null result
 /// rather than an exception.
 /// </summary>
-public class CATGMModelInterfacesAPI {
+public partial class CATGMModelInterfacesAPI {
   /// <summary>
   /// The two curves are passed as native handles only. The operator is created in the factory given
   /// by iWhere, and iConfig is forwarded unchanged. A null argument reaches the native side as a

@@ -3,7 +3,7 @@ namespace Spatial.VALVIVEX.CATGMModelInterfaces {
 /// Static entry points for native creators and interface identifiers; every call follows the same
 /// order: call native, wrap the pointer without ownership, then raise any pending native exception.
 /// </summary>
-public class CATGMModelInterfacesAPI {
+public partial class CATGMModelInterfacesAPI {
   public static CATCGMTessBody CATCGMCreateTessBody(CATBody iBody, CATListPtrCATCGMTessBody iTessBodyList) {
     // This entry point is the eighth native overload; the index suffix must match the P/Invoke
     // declaration, so renumbering on either side breaks the call.

@@ -4,7 +4,7 @@ namespace Spatial.VALVIVEX.CATGMModelInterfaces {
 /// and then checks SWIGPendingException, so a native failure surfaces as a managed exception thrown
 /// after the call, never as a return value.
 /// </summary>
-public class CATGMModelInterfacesAPI {
+public partial class CATGMModelInterfacesAPI {
   /// <summary>
   /// Every constant here is read from native code on each access rather than cached, and any
   /// exception raised on the native side is rethrown after the read; the numeric values come only

@@ -7,7 +7,7 @@ using System;
 /// bad return value. The check must stay after the call and before the return. If it were dropped,
 /// the pending exception would stay queued and be thrown later, out of some unrelated wrapper call.
 /// </summary>
-public class CATGMOperatorsInterfacesAPI {
+public partial class CATGMOperatorsInterfacesAPI {
   /// <summary>
   /// The shell error codes are read from native code each time rather than stored as constants.
   /// Compare them with these properties, not with literal numbers, so they stay correct if the

@@ -3,28 +3,7 @@ using System.Runtime.InteropServices;
 using Spatial.VALVIVEX.CATGeometricObjects;
 using Spatial.VALVIVEX.CATGMModelInterfaces;
 using Spatial.VALVIVEX.CATMathematics;
-using Spatial.VALVIVEX.CATItf;
-using Spatial.VALVIVEX.CATTopologicalObjects;
-using Spatial.VALVIVEX.CATSysMathConstraint;
-using Spatial.VALVIVEX.CATSysTransfoConstraint;
-using Spatial.VALVIVEX.CATNurbsObjects;
-using Spatial.VALVIVEX.CATMathPSSet;
-using Spatial.VALVIVEX.CATPersistentTopologyIO;
-using Spatial.VALVIVEX.CATMeasureUnitConversionTypes;
-using Spatial.VALVIVEX.CATGMRelimitationMode;
-using Spatial.VALVIVEX.CATSketchInterfaces;
-using Spatial.VALVIVEX.CATSTL_TopologyProxy_TopConDumyInterfaces;
-using Spatial.VALVIVEX.CATGeoOperatorPerBodyAttributes;
-using Spatial.VALVIVEX.CATGMIntersectionGraph;
-using Spatial.VALVIVEX.CATSurTables;
-using Spatial.VALVIVEX.CATSurfacicUseCases;
-using Spatial.VALVIVEX.CATSurfacicTopoUseCases;
-using Spatial.VALVIVEX.CATSurfacicTopologyItf;
-using Spatial.VALVIVEX.CATOperatorLists;
-using Spatial.VALVIVEX.CATPolygonalGeometricalMaj;
-using Spatial.VALVIVEX.CATVisuLinesBasicInterface;
 using Spatial.VALVIVEX.CATSystem;
-using Spatial.VALVIVEX.CATGeometricOperator;
 using Spatial.VALVIVEX.Utils;
 
 namespace Spatial.VALVIVEX.CATGMOperatorsInterfaces {

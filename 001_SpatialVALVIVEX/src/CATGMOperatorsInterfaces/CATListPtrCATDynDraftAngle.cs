@@ -1,9 +1,9 @@
 namespace Spatial.VALVIVEX.CATGMOperatorsInterfaces {
   using System;
   using System.Runtime.InteropServices;
-  using Spatial.VALVIVEX.CATSystem.CATIUnknownList;
-  using Spatial.VALVIVEX.CATSystem.CATIWrapperList;
-  using Spatial.VALVIVEX.CATSystem.CATCollec;
+  using static Spatial.VALVIVEX.CATSystem.CATIUnknownList;
+  using static Spatial.VALVIVEX.CATSystem.CATIWrapperList;
+  using static Spatial.VALVIVEX.CATSystem.CATCollec;
 
 public class CATListPtrCATDynDraftAngle : IDisposable {
   /// <summary>

@@ -1,5 +1,5 @@
 namespace Spatial.VALVIVEX.CATGMOperatorsInterfaces {
-using Spatial.VALVIVEX.CATSystem.CATCollec;
+using static Spatial.VALVIVEX.CATSystem.CATCollec;
 using System;
 	
 /// <summary>

@@ -160,6 +160,33 @@ public class CATCGMJournal : Spatial.VALVIVEX.CATMathematics.CATCGMVirtual {
     return ret;
   }
 
+  public CATCGMJournal Next() {
+    IntPtr cPtr = CATGeometricObjectsAPIPINVOKE.CATCGMJournal_Next(swigCPtr);
+    CATCGMJournal ret = (cPtr == IntPtr.Zero) ? null : new CATCGMJournal(cPtr, false);
+    if (CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Pending) throw CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public CATCGMJournal Last() {
+    IntPtr cPtr = CATGeometricObjectsAPIPINVOKE.CATCGMJournal_Last(swigCPtr);
+    CATCGMJournal ret = (cPtr == IntPtr.Zero) ? null : new CATCGMJournal(cPtr, false);
+    if (CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Pending) throw CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual CATCGMJournalList Tass() {
+    IntPtr cPtr = CATGeometricObjectsAPIPINVOKE.CATCGMJournal_Tass(swigCPtr);
+    CATCGMJournalList ret = (cPtr == IntPtr.Zero) ? null : new CATCGMJournalList(cPtr, false);
+    if (CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Pending) throw CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool IsAlive(CATGeometry ipGeometry) {
+    bool ret = CATGeometricObjectsAPIPINVOKE.CATCGMJournal_IsAlive(swigCPtr, CATGeometry.getCPtr(ipGeometry));
+    if (CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Pending) throw CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   /// <summary>
   /// GetType casts native ints straight to these values, so each number must stay equal to its
   /// native counterpart. Renumbering would mislabel journals silently.

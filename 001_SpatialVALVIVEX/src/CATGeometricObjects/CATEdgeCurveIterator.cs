@@ -81,7 +81,7 @@ public class CATEdgeCurveIterator : CATCGMVirtual {
     IntPtr cPtr = CATGeometricObjectsAPIPINVOKE.CATEdgeCurveIterator_GetElement(swigCPtr);
     // The curve wrapper is created without ownership, so disposing it never deletes the native
     // curve. A null native pointer gives null.
-    CATEdgeCurve ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make<CATEdgeCurve>(new CATEdgeCurve(cPtr, false));
+    CATEdgeCurve ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make(new CATEdgeCurve(cPtr, false)) as CATEdgeCurve;
     if (CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Pending) throw CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -97,21 +97,21 @@ public class CATEdgeCurveIterator : CATCGMVirtual {
   /// </summary>
   public CATCurve Next(short[] oOrientation, int[] oNbPCurves, int[] oNbSurfaces) {
     IntPtr cPtr = CATGeometricObjectsAPIPINVOKE.CATEdgeCurveIterator_Next__SWIG_0(swigCPtr, oOrientation, oNbPCurves, oNbSurfaces);
-    CATCurve ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make<CATCurve>(new CATCurve(cPtr, false));
+    CATCurve ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make(new CATCurve(cPtr, false)) as CATCurve;
     if (CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Pending) throw CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public CATCurve Next(short[] oOrientation, int[] oNbPCurves) {
     IntPtr cPtr = CATGeometricObjectsAPIPINVOKE.CATEdgeCurveIterator_Next__SWIG_1(swigCPtr, oOrientation, oNbPCurves);
-    CATCurve ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make<CATCurve>(new CATCurve(cPtr, false));
+    CATCurve ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make(new CATCurve(cPtr, false)) as CATCurve;
     if (CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Pending) throw CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public CATCurve Next(short[] oOrientation) {
     IntPtr cPtr = CATGeometricObjectsAPIPINVOKE.CATEdgeCurveIterator_Next__SWIG_2(swigCPtr, oOrientation);
-    CATCurve ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make<CATCurve>(new CATCurve(cPtr, false));
+    CATCurve ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make(new CATCurve(cPtr, false)) as CATCurve;
     if (CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Pending) throw CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -122,7 +122,7 @@ public class CATEdgeCurveIterator : CATCGMVirtual {
   /// </summary>
   public CATCurve Next() {
     IntPtr cPtr = CATGeometricObjectsAPIPINVOKE.CATEdgeCurveIterator_Next__SWIG_3(swigCPtr);
-    CATCurve ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make<CATCurve>(new CATCurve(cPtr, false));
+    CATCurve ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make(new CATCurve(cPtr, false)) as CATCurve;
     if (CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Pending) throw CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -240,7 +240,7 @@ public class CATEdgeCurveIterator : CATCGMVirtual {
   /// </summary>
   public CATPCurve GetPCurve(short iNum) {
     IntPtr cPtr = CATGeometricObjectsAPIPINVOKE.CATEdgeCurveIterator_GetPCurve(swigCPtr, iNum);
-    CATPCurve ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make<CATPCurve>(new CATPCurve(cPtr, false));
+    CATPCurve ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make(new CATPCurve(cPtr, false)) as CATPCurve;
     if (CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Pending) throw CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -274,7 +274,7 @@ public class CATEdgeCurveIterator : CATCGMVirtual {
   /// </summary>
   public CATSurface GetSurface(short iNum) {
     IntPtr cPtr = CATGeometricObjectsAPIPINVOKE.CATEdgeCurveIterator_GetSurface(swigCPtr, iNum);
-    CATSurface ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make<CATSurface>(new CATSurface(cPtr, false));
+    CATSurface ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make(new CATSurface(cPtr, false)) as CATSurface;
     if (CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Pending) throw CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -290,14 +290,14 @@ public class CATEdgeCurveIterator : CATCGMVirtual {
   /// </summary>
   public CATPCurve NextPCurveOn(short iSurfaceNumber, short[] oOriVersusRoot) {
     IntPtr cPtr = CATGeometricObjectsAPIPINVOKE.CATEdgeCurveIterator_NextPCurveOn__SWIG_0(swigCPtr, iSurfaceNumber, oOriVersusRoot);
-    CATPCurve ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make<CATPCurve>(new CATPCurve(cPtr, false));
+    CATPCurve ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make(new CATPCurve(cPtr, false)) as CATPCurve;
     if (CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Pending) throw CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public CATPCurve NextPCurveOn(short iSurfaceNumber) {
     IntPtr cPtr = CATGeometricObjectsAPIPINVOKE.CATEdgeCurveIterator_NextPCurveOn__SWIG_1(swigCPtr, iSurfaceNumber);
-    CATPCurve ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make<CATPCurve>(new CATPCurve(cPtr, false));
+    CATPCurve ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make(new CATPCurve(cPtr, false)) as CATPCurve;
     if (CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Pending) throw CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -67,7 +67,7 @@ public class CATExtClonableManager : IDisposable {
   /// </summary>
   public virtual CATICGMObject ReadImage(CATICGMObject arg0) {
     IntPtr cPtr = CATGeometricObjectsAPIPINVOKE.CATExtClonableManager_ReadImage(swigCPtr, CATICGMObject.getCPtr(arg0));
-    CATICGMObject ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make<CATICGMObject>(new CATICGMObject(cPtr, false));
+    CATICGMObject ret = (cPtr == IntPtr.Zero) ? null : Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make(new CATICGMObject(cPtr, false)) as CATICGMObject;
     if (CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Pending) throw CATGeometricObjectsAPIPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

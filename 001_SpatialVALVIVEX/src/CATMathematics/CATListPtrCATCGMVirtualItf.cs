@@ -1,7 +1,7 @@
 namespace Spatial.VALVIVEX.CATMathematics {
 using System;
 using System.Runtime.InteropServices;
-using Spatial.VALVIVEX.CATSystem.CATCollec;
+using static Spatial.VALVIVEX.CATSystem.CATCollec;
 
 /// <summary>
 /// List positions are 1-based: the enumerator and indexer run from 1 to Size() inclusive. For
