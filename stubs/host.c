@@ -1,6 +1,6 @@
 /*
  * Stand-in for the native kernel: the registration entry points that every module's PINVOKE class
- * calls when it is first used, and the ways back to the managed side (errors and strings).
+ * calls when it is first used, and the way back to the managed side for errors.
  */
 #include <stdio.h>
 #include <stdlib.h>
@@ -8,14 +8,10 @@
 #include "host.h"
 
 typedef void (*host_exception_callback)(const char *message);
-typedef void (*host_argument_callback)(const char *message, const char *paramName);
-typedef char *(*host_string_callback)(const char *s);
 typedef void (*host_error_callback_001)(const char *message, const char *details);
 typedef void (*host_error_callback_002)(const char *message);
 
 static host_exception_callback exceptions[HOST_MODULE_COUNT][11];
-static host_argument_callback arguments[HOST_MODULE_COUNT][3];
-static host_string_callback strings[HOST_MODULE_COUNT];
 static void *kernelErrors[HOST_MODULE_COUNT];
 
 /* Writes s into out with the five XML entities escaped; returns the length written. */
@@ -57,10 +53,6 @@ void host_exception(int module, int kind, const char *message) {
   if (exceptions[module][kind]) exceptions[module][kind](message);
 }
 
-char *host_string(int module, const char *s) {
-  return strings[module] ? strings[module](s) : NULL;
-}
-
 #define HOST_REGISTRATION(M)                                                                      \
   void SWIGRegisterExceptionCallbacks_##M##API(                                                   \
       host_exception_callback application, host_exception_callback arithmetic,                   \
@@ -74,16 +66,12 @@ char *host_string(int module, const char *s) {
                                        outOfMemory, overflow, system};                           \
     memcpy(exceptions[HOST_##M], all, sizeof all);                                                \
   }                                                                                               \
-  void SWIGRegisterExceptionArgumentCallbacks_##M##API(                                           \
-      host_argument_callback argument, host_argument_callback argumentNull,                      \
-      host_argument_callback argumentOutOfRange) {                                               \
-    arguments[HOST_##M][0] = argument;                                                            \
-    arguments[HOST_##M][1] = argumentNull;                                                        \
-    arguments[HOST_##M][2] = argumentOutOfRange;                                                  \
+  /* No job raises an argument exception or returns a string: those callbacks are not kept. */     \
+  void SWIGRegisterExceptionArgumentCallbacks_##M##API(void *argument, void *argumentNull,        \
+                                                        void *argumentOutOfRange) {               \
+    (void)argument; (void)argumentNull; (void)argumentOutOfRange;                                 \
   }                                                                                               \
-  void SWIGRegisterStringCallback_##M##API(host_string_callback callback) {                      \
-    strings[HOST_##M] = callback;                                                                 \
-  }                                                                                               \
+  void SWIGRegisterStringCallback_##M##API(void *callback) { (void)callback; }                    \
   void SWIGRegisterKernelErrorCallback_##M##API(void *callback) {                                 \
     kernelErrors[HOST_##M] = callback;                                                            \
   }

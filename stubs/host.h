@@ -31,7 +31,4 @@ void host_kernel_error(int module, const char *msgId, const char *message);
 /* Raises one of SWIG's standard exceptions on the managed side of `module`. */
 void host_exception(int module, int kind, const char *message);
 
-/* A string handed back to the managed side, through the module's registered string callback. */
-char *host_string(int module, const char *s);
-
 #endif

@@ -16,7 +16,6 @@ typedef struct { int count; char **elements; } Node;
 typedef struct { char *status, *name, *type; } File;
 typedef struct {
   Node *node;          /* not owned: the node's wrapper owns it */
-  int displayed;
   int interactive;
   char *driver;
   int numInt, numReal;
@@ -107,8 +106,7 @@ void *CSharp_BriveLorView_m_Node_get(void *p) { return p ? ((View *)p)->node : N
 
 void CSharp_BriveLorView_Display(void *p) {
   View *v = p;
-  if (!v || !v->node) { error("NothingToDisplay", "the view holds no node"); return; }
-  v->displayed = 1;
+  if (!v || !v->node) error("NothingToDisplay", "the view holds no node");
 }
 
 /* Records the driver and the parameters; int entries equal to the ignore marker are skipped and
