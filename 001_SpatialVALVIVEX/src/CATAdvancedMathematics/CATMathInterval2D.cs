@@ -135,6 +135,7 @@ public class CATMathInterval2D : Spatial.VALVIVEX.CATMathematics.CATCGMVirtual {
       if (CATAdvancedMathematicsAPIPINVOKE.SWIGPendingException.Pending) throw CATAdvancedMathematicsAPIPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       } finally {
+        System.GC.KeepAlive(i);
       }
     }
   }
