@@ -90,9 +90,10 @@ public partial class CATGMOperatorsInterfacesAPI {
   public static CATICGMTopGeodesicLineOperator CATCGMCreateTopGeodesicLineOperatorFromDirection(CATGeometricObjects.CATGeoFactory iFactory, CATGMModelInterfaces.CATTopData iTopData, CATGMModelInterfaces.CATBody iSupport, CATGMModelInterfaces.CATBody iOriginPoint, CATMathematics.CATMathVector iDirection, double iFirstLength, double iSecondLength) {
     // The vector's handle is read into a local before the native call. Reading .Handle from the
     // HandleRef pulls out the raw pointer, so the HandleRef no longer keeps iDirection reachable
-    // during the call. The caller must hold a reference to iDirection until the call returns.
+    // during the call. GC.KeepAlive below holds iDirection until the call returns.
     IntPtr iDirectionHandle = CATMathematics.CATMathVector.getCPtr(iDirection).Handle;
     IntPtr cPtr = CATGMOperatorsInterfacesAPIPINVOKE.CATCGMCreateTopGeodesicLineOperatorFromDirection__SWIG_0(CATGeometricObjects.CATGeoFactory.getCPtr(iFactory), CATGMModelInterfaces.CATTopData.getCPtr(iTopData), CATGMModelInterfaces.CATBody.getCPtr(iSupport), CATGMModelInterfaces.CATBody.getCPtr(iOriginPoint), iDirectionHandle, iFirstLength, iSecondLength);
+    GC.KeepAlive(iDirection);
     CATICGMTopGeodesicLineOperator ret = (cPtr == IntPtr.Zero) ? null : new CATICGMTopGeodesicLineOperator(cPtr, false);
     if (CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -107,6 +108,7 @@ public partial class CATGMOperatorsInterfacesAPI {
     // handle is passed.
     IntPtr iDirectionHandle = CATMathematics.CATMathVector.getCPtr(iDirection).Handle;
     IntPtr cPtr = CATGMOperatorsInterfacesAPIPINVOKE.CATCGMCreateTopGeodesicLineOperatorFromDirection__SWIG_1(CATGeometricObjects.CATGeoFactory.getCPtr(iFactory), CATGMModelInterfaces.CATTopData.getCPtr(iTopData), CATGMModelInterfaces.CATBody.getCPtr(iSupport), CATGMModelInterfaces.CATBody.getCPtr(iOriginPoint), iDirectionHandle, iFirstLength);
+    GC.KeepAlive(iDirection);
     CATICGMTopGeodesicLineOperator ret = (cPtr == IntPtr.Zero) ? null : new CATICGMTopGeodesicLineOperator(cPtr, false);
     if (CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -184,11 +186,12 @@ public partial class CATGMOperatorsInterfacesAPI {
 
   /// <summary>
   /// Line from iOriginPoint along iDirection for iLength. Only the raw handle of iDirection is
-  /// passed, so keep iDirection referenced until the call returns.
+  /// passed, so iDirection is kept referenced until the call returns.
   /// </summary>
   public static CATICGMTopLineOperator CATCGMCreateTopLineOperatorFromDirection(CATGeometricObjects.CATGeoFactory iFactory, CATGMModelInterfaces.CATTopData iTopData, CATGMModelInterfaces.CATBody iOriginPoint, CATMathematics.CATMathVector iDirection, double iLength) {
     IntPtr iDirectionHandle = CATMathematics.CATMathVector.getCPtr(iDirection).Handle;
     IntPtr cPtr = CATGMOperatorsInterfacesAPIPINVOKE.CATCGMCreateTopLineOperatorFromDirection(CATGeometricObjects.CATGeoFactory.getCPtr(iFactory), CATGMModelInterfaces.CATTopData.getCPtr(iTopData), CATGMModelInterfaces.CATBody.getCPtr(iOriginPoint), iDirectionHandle, iLength);
+    GC.KeepAlive(iDirection);
     CATICGMTopLineOperator ret = (cPtr == IntPtr.Zero) ? null : new CATICGMTopLineOperator(cPtr, false);
     if (CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
     return ret;
