@@ -140,13 +140,14 @@ public class CATICGMTopRevol : CATICGMTopExtrude {
     /// parameters receive the results.
     /// </summary>
     public virtual void GetLength(Spatial.VALVIVEX.CATMathematics.CATMathPoint iOrigin, Spatial.VALVIVEX.CATMathematics.CATMathDirection iDirection, ref double oLengthMin, ref double oLengthMax) {
-      // Only the raw handle is kept, so no HandleRef holds iOrigin during the call. The caller
-      // must keep it alive until the native call returns.
+      // Only the raw handle is kept, so no HandleRef holds iOrigin during the call. It is kept
+      // alive explicitly until the native call returns.
       IntPtr cPtrOrigin = (Spatial.VALVIVEX.CATMathematics.CATMathPoint.getCPtr(iOrigin)).Handle;
       try {
         CATGMOperatorsInterfacesAPIPINVOKE.CATICGMTopRevol_GetLength(swigCPtr, cPtrOrigin, Spatial.VALVIVEX.CATMathematics.CATMathDirection.getCPtr(iDirection), ref oLengthMin, ref oLengthMax);
         if (CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
       } finally {
+        GC.KeepAlive(iOrigin);
       }
     }
 }
