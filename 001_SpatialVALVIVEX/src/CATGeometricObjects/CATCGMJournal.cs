@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
  // 2 types of journals inherit CATCGMJournal: CATCGMJournalList and CATCGMJournalItem.
  //
 
-public class CATCGMJournal : Spatial.VALVIVEX.CATMathematics.CATCGMVirtual {
+public partial class CATCGMJournal : Spatial.VALVIVEX.CATMathematics.CATCGMVirtual {
   /// <summary>
   /// Shadows the base field. This class's calls use this pointer, while the base keeps the pointer
   /// upcast to CATCGMVirtual.
