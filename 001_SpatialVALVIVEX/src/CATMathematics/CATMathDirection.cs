@@ -82,6 +82,7 @@ public class CATMathDirection : CATMathVector {
 try {  
     return CATMathematicsAPIPINVOKE.new_CATMathDirection__SWIG_3(cPtr);
 } finally {  
+    GC.KeepAlive(iVector);
 }  }
 
   public CATMathDirection(CATMathVector iVector) : this(SwigConstructCATMathDirection(iVector), true) {
