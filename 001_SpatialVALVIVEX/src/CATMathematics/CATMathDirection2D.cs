@@ -62,7 +62,9 @@ public class CATMathDirection2D : CATMathVector2D {
   }
 
   private static IntPtr SwigConstructCATMathDirection2D(CATMathVector2D iVectorToCopy) {
-    return CATMathematicsAPIPINVOKE.new_CATMathDirection2D__SWIG_3(CATMathVector2D.getCPtr(iVectorToCopy).Handle);
+    IntPtr ret = CATMathematicsAPIPINVOKE.new_CATMathDirection2D__SWIG_3(CATMathVector2D.getCPtr(iVectorToCopy).Handle);
+    GC.KeepAlive(iVectorToCopy);
+    return ret;
   }
 
   public CATMathDirection2D(CATMathVector2D iVectorToCopy) : this(SwigConstructCATMathDirection2D(iVectorToCopy), true) {
