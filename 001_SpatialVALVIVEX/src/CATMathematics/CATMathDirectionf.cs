@@ -143,7 +143,10 @@ public class CATMathDirectionf : IDisposable {
   private static IntPtr SwigConstructCATMathDirectionf(CATMathPointf iPoint1, CATMathPointf iPoint2) {
     IntPtr point1Ptr = CATMathPointf.getCPtr(iPoint1).Handle;
     IntPtr point2Ptr = CATMathPointf.getCPtr(iPoint2).Handle;
-    return CATMathematicsAPIPINVOKE.new_CATMathDirectionf__SWIG_4(point1Ptr, point2Ptr);
+    IntPtr ret = CATMathematicsAPIPINVOKE.new_CATMathDirectionf__SWIG_4(point1Ptr, point2Ptr);
+    GC.KeepAlive(iPoint1);
+    GC.KeepAlive(iPoint2);
+    return ret;
   }
 
   public CATMathDirectionf(CATMathPointf iPoint1, CATMathPointf iPoint2) : this(SwigConstructCATMathDirectionf(iPoint1, iPoint2), true) {
@@ -152,7 +155,9 @@ public class CATMathDirectionf : IDisposable {
 
   private static IntPtr SwigConstructCATMathDirectionf(CATMathVectorf iVector) {
     IntPtr vectorPtr = CATMathVectorf.getCPtr(iVector).Handle;
-    return CATMathematicsAPIPINVOKE.new_CATMathDirectionf__SWIG_5(vectorPtr);
+    IntPtr ret = CATMathematicsAPIPINVOKE.new_CATMathDirectionf__SWIG_5(vectorPtr);
+    GC.KeepAlive(iVector);
+    return ret;
   }
 
   public CATMathDirectionf(CATMathVectorf iVector) : this(SwigConstructCATMathDirectionf(iVector), true) {
@@ -181,6 +186,7 @@ public class CATMathDirectionf : IDisposable {
   public CATMathVectorf operator_caret(CATMathVectorf iVector) {
     IntPtr vectorPtr = CATMathVectorf.getCPtr(iVector).Handle;
     CATMathVectorf ret = new CATMathVectorf(CATMathematicsAPIPINVOKE.CATMathDirectionf_operator_caret__SWIG_0(swigCPtr, vectorPtr), true);
+    GC.KeepAlive(iVector);
     if (CATMathematicsAPIPINVOKE.SWIGPendingException.Pending) throw CATMathematicsAPIPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
