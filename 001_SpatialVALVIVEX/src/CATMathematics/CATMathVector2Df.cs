@@ -123,7 +123,9 @@ public class CATMathVector2Df : IDisposable {
   /// </summary>
   private static IntPtr SwigConstructCATMathVector2Df(CATMathVector2D iVectorInDouble) {
     IntPtr cPtr = CATMathVector2D.getCPtr(iVectorInDouble).Handle;
-    return CATMathematicsAPIPINVOKE.new_CATMathVector2Df__SWIG_4(cPtr);
+    IntPtr ret = CATMathematicsAPIPINVOKE.new_CATMathVector2Df__SWIG_4(cPtr);
+    GC.KeepAlive(iVectorInDouble);
+    return ret;
   }
 
   public CATMathVector2Df(CATMathVector2D iVectorInDouble) : this(SwigConstructCATMathVector2Df(iVectorInDouble), true) {
