@@ -55,7 +55,9 @@ public class CATFrFCCvParam : Spatial.VALVIVEX.CATMathematics.CATCGMVirtual {
   /// </summary>
   private static IntPtr SwigConstructCATFrFCCvParam(int iCrvIndex, Spatial.VALVIVEX.CATGeometricObjects.CATCrvParam iCrvParam, double iParameter) {
     IntPtr crvParamPtr = Spatial.VALVIVEX.CATGeometricObjects.CATCrvParam.getCPtr(iCrvParam).Handle;
-    return CATGMOperatorsInterfacesAPIPINVOKE.new_CATFrFCCvParam__SWIG_1(iCrvIndex, crvParamPtr, iParameter);
+    IntPtr ret = CATGMOperatorsInterfacesAPIPINVOKE.new_CATFrFCCvParam__SWIG_1(iCrvIndex, crvParamPtr, iParameter);
+    GC.KeepAlive(iCrvParam);
+    return ret;
   }
 
   /// <summary>
@@ -68,7 +70,9 @@ public class CATFrFCCvParam : Spatial.VALVIVEX.CATMathematics.CATCGMVirtual {
 
   private static IntPtr SwigConstructCATFrFCCvParam(int iCrvIndex, Spatial.VALVIVEX.CATGeometricObjects.CATCrvParam iCrvParam) {
     IntPtr crvParamPtr = Spatial.VALVIVEX.CATGeometricObjects.CATCrvParam.getCPtr(iCrvParam).Handle;
-    return CATGMOperatorsInterfacesAPIPINVOKE.new_CATFrFCCvParam__SWIG_2(iCrvIndex, crvParamPtr);
+    IntPtr ret = CATGMOperatorsInterfacesAPIPINVOKE.new_CATFrFCCvParam__SWIG_2(iCrvIndex, crvParamPtr);
+    GC.KeepAlive(iCrvParam);
+    return ret;
   }
 
   public CATFrFCCvParam(int iCrvIndex, Spatial.VALVIVEX.CATGeometricObjects.CATCrvParam iCrvParam) : this(SwigConstructCATFrFCCvParam(iCrvIndex, iCrvParam), true) {
@@ -113,6 +117,7 @@ public class CATFrFCCvParam : Spatial.VALVIVEX.CATMathematics.CATCGMVirtual {
     // Only the raw pointer is passed, so a null iCrvParam reaches the native setter as zero.
     IntPtr crvParamPtr = Spatial.VALVIVEX.CATGeometricObjects.CATCrvParam.getCPtr(iCrvParam).Handle;
     CATGMOperatorsInterfacesAPIPINVOKE.CATFrFCCvParam_SetCrvParam(swigCPtr, crvParamPtr);
+    GC.KeepAlive(iCrvParam);
     if (CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
   }
 
