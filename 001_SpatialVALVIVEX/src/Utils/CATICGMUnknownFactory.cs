@@ -244,9 +244,10 @@ namespace Spatial.VALVIVEX.Utils
             if (obj.IsA().Equals("CATICGMContainer"))
             {
                 // The new wrapper takes the same native Handle and the same SWIGMemOwn flag as
-                // obj. Both objects therefore refer to one native object and carry the same
-                // ownership flag.
+                // obj. Both objects therefore refer to one native object, and ownership passes
+                // to the new wrapper.
                 CATICGMContainer aCATICGMContainer = new CATICGMContainer(obj.Handle, obj.SWIGMemOwn);
+                obj.ChangeOwnership(false);
                 return aCATICGMContainer;
             }
             // This test runs after the container test. An object that reports "CATICGMContainer"
@@ -254,6 +255,7 @@ namespace Spatial.VALVIVEX.Utils
             if (obj.IsA().Equals("CATICGMObject"))
             {
                 CATICGMObject aCATICGMObject = new CATICGMObject(obj.Handle, obj.SWIGMemOwn);
+                obj.ChangeOwnership(false);
                 return aCATICGMObject;
             }
             // No kind matched, so the caller gets back the same object it passed in, unchanged.
