@@ -50,7 +50,9 @@ public class BriveLorInputProductStructure : BriveLorObject {
   /// </summary>
   private static IntPtr SwigConstructBriveLorInputProductStructure(BriveLorInputProductStructure iProdStruct) {
     IntPtr cPtr = getCPtr(iProdStruct).Handle;
-    return CATSPAIopAPIPINVOKE.new_BriveLorInputProductStructure__SWIG_1(cPtr);
+    IntPtr ret = CATSPAIopAPIPINVOKE.new_BriveLorInputProductStructure__SWIG_1(cPtr);
+    GC.KeepAlive(iProdStruct);
+    return ret;
   }
 
   /// <summary>
