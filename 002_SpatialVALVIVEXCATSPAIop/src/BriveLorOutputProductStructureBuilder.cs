@@ -69,6 +69,7 @@ public class BriveLorOutputProductStructureBuilder : BriveLorObject {
       return CATSPAIopAPIPINVOKE.new_BriveLorOutputProductStructureBuilder(swigInputPSd, BriveLorPSImportResult.getCPtr(iImportPSResult));
       }
       finally {
+      GC.KeepAlive(iInputPS);
     }
   }
 
