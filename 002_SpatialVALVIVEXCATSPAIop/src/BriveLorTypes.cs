@@ -276,5 +276,5 @@ namespace Spatial.VALVIVEX.CATSPAIop
     /// The Cdecl calling convention must match the native caller of this callback.
     /// </summary>
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    public delegate void pfBriveLorProgressCallback(double iProgress, bool oAbort);
+    public delegate void pfBriveLorProgressCallback(double iProgress, ref bool oAbort);
 }
