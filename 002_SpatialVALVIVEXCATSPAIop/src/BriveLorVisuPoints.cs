@@ -106,8 +106,11 @@ public class BriveLorVisuPoints : BriveLorObject {
   }
 
   public void GetPointIndicesCopy(ref int ioPointIndices) {
-    CATSPAIopAPIPINVOKE.BriveLorVisuPoints_GetPointIndicesCopy(swigCPtr, ref ioPointIndices);
+    int[] buffer = new int[Math.Max(1, GetNumberOfPointIndices())];
+    buffer[0] = ioPointIndices;
+    CATSPAIopAPIPINVOKE.BriveLorVisuPoints_GetPointIndicesCopy(swigCPtr, ref buffer[0]);
     if (CATSPAIopAPIPINVOKE.SWIGPendingException.Pending) throw CATSPAIopAPIPINVOKE.SWIGPendingException.Retrieve();
+    ioPointIndices = buffer[0];
   }
 
 }
