@@ -50,6 +50,7 @@ public class BriveLorProductStructureDataImporter : BriveLorConverter {
       return retVal;
     }
     finally {
+      System.GC.KeepAlive(iInputPS);
     }
   }
 
@@ -66,6 +67,7 @@ public class BriveLorProductStructureDataImporter : BriveLorConverter {
       return retVal;
     }
     finally {
+      System.GC.KeepAlive(iInputPS);
     }
   }
 

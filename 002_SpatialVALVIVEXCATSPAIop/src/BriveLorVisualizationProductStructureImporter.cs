@@ -57,6 +57,7 @@ public class BriveLorVisualizationProductStructureImporter : BriveLorConverter {
       if (CATSPAIopAPIPINVOKE.SWIGPendingException.Pending) throw CATSPAIopAPIPINVOKE.SWIGPendingException.Retrieve();
       return tmpOb;
     } finally {
+      GC.KeepAlive(iInputPS);
     }
   }
 
@@ -68,6 +69,7 @@ public class BriveLorVisualizationProductStructureImporter : BriveLorConverter {
       if (CATSPAIopAPIPINVOKE.SWIGPendingException.Pending) throw CATSPAIopAPIPINVOKE.SWIGPendingException.Retrieve();
       return tmpOb;
     } finally {
+      GC.KeepAlive(iInputPS);
     }
   }
 

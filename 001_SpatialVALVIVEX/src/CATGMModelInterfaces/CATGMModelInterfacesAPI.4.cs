@@ -40,9 +40,10 @@ public partial class CATGMModelInterfacesAPI {
 
   public static CATICGMLocalAnalysis2D CATCGMCreateLocalAnalysis(Spatial.VALVIVEX.CATMathematics.CATSoftwareConfiguration iConfig, Spatial.VALVIVEX.CATGeometricObjects.CATSurface iSurface, Spatial.VALVIVEX.CATGeometricObjects.CATSurParam iPointToAnalyze) {
     // The surface parameter is passed as a raw IntPtr taken from getCPtr(...).Handle, not as a
-    // HandleRef. The native signature for this overload expects a plain pointer. The caller must
-    // keep iPointToAnalyze referenced until this method returns.
+    // HandleRef. The native signature for this overload expects a plain pointer, so
+    // iPointToAnalyze is kept referenced until the native call returns.
     global::System.IntPtr cPtr = CATGMModelInterfacesAPIPINVOKE.CATCGMCreateLocalAnalysis__SWIG_1(Spatial.VALVIVEX.CATMathematics.CATSoftwareConfiguration.getCPtr(iConfig), Spatial.VALVIVEX.CATGeometricObjects.CATSurface.getCPtr(iSurface), Spatial.VALVIVEX.CATGeometricObjects.CATSurParam.getCPtr(iPointToAnalyze).Handle);
+    global::System.GC.KeepAlive(iPointToAnalyze);
     CATICGMLocalAnalysis2D ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATICGMLocalAnalysis2D(cPtr, false);
     if (CATGMModelInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMModelInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -57,8 +58,9 @@ public partial class CATGMModelInterfacesAPI {
 
   public static CATICGMLocalAnalysis1D CATCGMCreateLocalAnalysis(Spatial.VALVIVEX.CATMathematics.CATSoftwareConfiguration iConfig, Spatial.VALVIVEX.CATGeometricObjects.CATCurve iSupport, Spatial.VALVIVEX.CATGeometricObjects.CATCrvParam iPointToAnalyze) {
     // The curve parameter is passed as a raw IntPtr for the same reason as the surface overload,
-    // so iPointToAnalyze must stay referenced by the caller during the call.
+    // so iPointToAnalyze is kept referenced during the call.
     global::System.IntPtr cPtr = CATGMModelInterfacesAPIPINVOKE.CATCGMCreateLocalAnalysis__SWIG_3(Spatial.VALVIVEX.CATMathematics.CATSoftwareConfiguration.getCPtr(iConfig), Spatial.VALVIVEX.CATGeometricObjects.CATCurve.getCPtr(iSupport), Spatial.VALVIVEX.CATGeometricObjects.CATCrvParam.getCPtr(iPointToAnalyze).Handle);
+    global::System.GC.KeepAlive(iPointToAnalyze);
     CATICGMLocalAnalysis1D ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATICGMLocalAnalysis1D(cPtr, false);
     if (CATGMModelInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMModelInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
     return ret;

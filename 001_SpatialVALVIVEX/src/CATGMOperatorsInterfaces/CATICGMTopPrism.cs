@@ -106,12 +106,13 @@ public class CATICGMTopPrism : CATICGMTopExtrude {
     /// Returns the length range from iOrigin along iDirection through the two ref values.
     /// </summary>
     public virtual void GetLength(Spatial.VALVIVEX.CATMathematics.CATMathPoint iOrigin, Spatial.VALVIVEX.CATMathematics.CATMathDirection iDirection, ref double oLengthMin, ref double oLengthMax) {
-      // Only the raw pointer is kept, so iOrigin must stay alive until the native call returns.
+      // Only the raw pointer is kept, so iOrigin is kept alive explicitly until the native call returns.
       IntPtr cPtrOrigin = (Spatial.VALVIVEX.CATMathematics.CATMathPoint.getCPtr(iOrigin)).Handle;
       try {
         CATGMOperatorsInterfacesAPIPINVOKE.CATICGMTopPrism_GetLength(swigCPtr, cPtrOrigin, Spatial.VALVIVEX.CATMathematics.CATMathDirection.getCPtr(iDirection), ref oLengthMin, ref oLengthMax);
         if (CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
       } finally {
+        GC.KeepAlive(iOrigin);
       }
     }
 }

@@ -121,6 +121,7 @@ public class CATMathPoint2Df : IDisposable {
       IntPtr ret = CATMathematicsAPIPINVOKE.new_CATMathPoint2Df__SWIG_4(cPtrT);
       return ret;
     } finally {
+      GC.KeepAlive(iPointInDouble);
     }
   }
   public CATMathPoint2Df(CATMathPoint2D iPointInDouble) : this(SwigConstructCATMathPoint2Df(iPointInDouble), true) {

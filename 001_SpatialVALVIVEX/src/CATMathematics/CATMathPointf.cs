@@ -164,6 +164,7 @@ public class CATMathPointf : IDisposable {
       IntPtr ret = CATMathematicsAPIPINVOKE.new_CATMathPointf__SWIG_6(cPtrT);
       return ret;
     } finally {
+      GC.KeepAlive(iPointInDouble);
     }
   }
   public CATMathPointf(CATMathPoint iPointInDouble) : this(SwigConstructCATMathPointf(iPointInDouble), true) {

@@ -138,7 +138,9 @@ public class CATMathVectorf : IDisposable {
 
   private static IntPtr SwigConstructCATMathVectorf(CATMathVector iVectorInDouble) {
     IntPtr cPtr = CATMathVector.getCPtr(iVectorInDouble).Handle;
-    return CATMathematicsAPIPINVOKE.new_CATMathVectorf__SWIG_5(cPtr);
+    IntPtr ret = CATMathematicsAPIPINVOKE.new_CATMathVectorf__SWIG_5(cPtr);
+    GC.KeepAlive(iVectorInDouble);
+    return ret;
   }
 
   public CATMathVectorf(CATMathVector iVectorInDouble) : this(SwigConstructCATMathVectorf(iVectorInDouble), true) {

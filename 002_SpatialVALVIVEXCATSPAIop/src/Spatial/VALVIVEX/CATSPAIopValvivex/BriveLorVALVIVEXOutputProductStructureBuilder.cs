@@ -51,6 +51,7 @@ public class BriveLorVALVIVEXOutputProductStructureBuilder : Spatial.VALVIVEX.CA
       global::System.IntPtr ret = CATSPAIopValvivexAPIPINVOKE.new_BriveLorVALVIVEXOutputProductStructureBuilder(iInputPS_ch, Spatial.VALVIVEX.CATSPAIop.BriveLorPSImportResult.getCPtr(iImportPSResult));
       return ret;
     } finally {
+      global::System.GC.KeepAlive(iInputPS);
     }
   }
 
