@@ -24,7 +24,7 @@ public class SampleTests
     {
         var dir = RepoAbove(AppContext.BaseDirectory) ?? RepoAbove(Path.GetDirectoryName(source));
         Assert.NotNull(dir);
-        return Path.Combine(dir.FullName, "002_SpatialVALVIVEXCATSPAIop", "SpaiPrcInputFiles", name);
+        return Path.Combine(dir.FullName, "SpatialVALVIVEXCATSPAIop", "SpaiPrcInputFiles", name);
     }
 
     // Runs a sample in a fresh directory holding SpaiPrcInputFiles/<input>; returns the metafile's lines.
