@@ -5,7 +5,7 @@ using Spatial.VALVIVEX.CATGMModelInterfaces;
 using Spatial.VALVIVEX.CATGMOperatorsInterfaces;
 using Xunit;
 
-// Issue 10: laws, topology and measures, starting from the geometry factory that the kernel hands
+// Laws, topology and measures, starting from the geometry factory that the kernel hands
 // to its caller.
 public class GeometryTests
 {

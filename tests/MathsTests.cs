@@ -5,7 +5,7 @@ using Spatial.VALVIVEX.CATSystem;
 using Spatial.VALVIVEX.Utils;
 using Xunit;
 
-// Issue 9: strings, vector maths, polynomials and the kernel's error report, through the binding.
+// Strings, vector maths, polynomials and the kernel's error report, through the binding.
 public class MathsTests
 {
     [Fact]
