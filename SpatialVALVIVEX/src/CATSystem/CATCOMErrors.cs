@@ -75,7 +75,7 @@ public class CATCOMErrors : CATError {
     // A null array is sent as an empty one, and null elements are sent as zero pointers.
     int size = (arg1 == null) ? 0 : arg1.Length;
     IntPtr[] _a1 = new IntPtr[size];
-    for( int _a1_idx = 0 ; _a1_idx < size ; ++_a1_idx ) _a1[_a1_idx] = ((arg1[_a1_idx] == null) ? new IntPtr( 0 ) : arg1[_a1_idx].Handle);
+    for( int _a1_idx = 0 ; _a1_idx < size ; ++_a1_idx ) _a1[_a1_idx] = ((arg1[_a1_idx] == null) ? IntPtr.Zero : arg1[_a1_idx].Handle);
     try {
       CATSystemAPIPINVOKE.CATCOMErrors_GetErrorTable(swigCPtr, arg0, _a1);
       if (CATSystemAPIPINVOKE.SWIGPendingException.Pending) throw CATSystemAPIPINVOKE.SWIGPendingException.Retrieve();
