@@ -99,8 +99,8 @@ public class CATMath3x3Matrix : IDisposable {
     IntPtr local_iSecondColumn = CATMathVector.getCPtr(iSecondColumn).Handle;
     IntPtr local_iThirdColumn = CATMathVector.getCPtr(iThirdColumn).Handle;
     try {
-      IntPtr behaviorPtr_ = CATMathematicsAPIPINVOKE.new_CATMath3x3Matrix__SWIG_4(local_iFirstColumn, local_iSecondColumn, local_iThirdColumn);
-      return behaviorPtr_;
+      IntPtr ret = CATMathematicsAPIPINVOKE.new_CATMath3x3Matrix__SWIG_4(local_iFirstColumn, local_iSecondColumn, local_iThirdColumn);
+      return ret;
     } finally {
     }
   }
@@ -116,8 +116,8 @@ public class CATMath3x3Matrix : IDisposable {
     IntPtr local_iFirstVector = CATMathVector.getCPtr(iFirstVector).Handle;
     IntPtr local_iVectorToTranspose = CATMathVector.getCPtr(iVectorToTranspose).Handle;
     try {
-      IntPtr behaviorPtr_ = CATMathematicsAPIPINVOKE.new_CATMath3x3Matrix__SWIG_5(local_iFirstVector, local_iVectorToTranspose);
-      return behaviorPtr_;
+      IntPtr ret = CATMathematicsAPIPINVOKE.new_CATMath3x3Matrix__SWIG_5(local_iFirstVector, local_iVectorToTranspose);
+      return ret;
     } finally {
     }
   }
@@ -129,8 +129,8 @@ public class CATMath3x3Matrix : IDisposable {
   private static IntPtr SwigConstructCATMath3x3Matrix(CATMathVector iAxis, double iAngle) {
     IntPtr local_iAxis = CATMathVector.getCPtr(iAxis).Handle;
     try {
-      IntPtr behaviorPtr_ = CATMathematicsAPIPINVOKE.new_CATMath3x3Matrix__SWIG_6(local_iAxis, iAngle);
-      return behaviorPtr_;
+      IntPtr ret = CATMathematicsAPIPINVOKE.new_CATMath3x3Matrix__SWIG_6(local_iAxis, iAngle);
+      return ret;
     } finally {
     }
   }
@@ -142,8 +142,8 @@ public class CATMath3x3Matrix : IDisposable {
   private static IntPtr SwigConstructCATMath3x3Matrix(CATMathVector iReflectPlaneNormal) {
     IntPtr local_iReflectPlaneNormal = CATMathVector.getCPtr(iReflectPlaneNormal).Handle;
     try {
-      IntPtr behaviorPtr_ = CATMathematicsAPIPINVOKE.new_CATMath3x3Matrix__SWIG_7(local_iReflectPlaneNormal);
-      return behaviorPtr_;
+      IntPtr ret = CATMathematicsAPIPINVOKE.new_CATMath3x3Matrix__SWIG_7(local_iReflectPlaneNormal);
+      return ret;
     } finally {
     }
   }
@@ -156,8 +156,8 @@ public class CATMath3x3Matrix : IDisposable {
     // A null source matrix is passed as a zero pointer.
     IntPtr local_iMatrixToCopy = CATMath3x3Matrix.getCPtr(iMatrixToCopy).Handle;
     try {
-      IntPtr behaviorPtr_ = CATMathematicsAPIPINVOKE.new_CATMath3x3Matrix__SWIG_8(local_iMatrixToCopy);
-      return behaviorPtr_;
+      IntPtr ret = CATMathematicsAPIPINVOKE.new_CATMath3x3Matrix__SWIG_8(local_iMatrixToCopy);
+      return ret;
     } finally {
     }
   }
