@@ -16,7 +16,7 @@ namespace Spatial.VALVIVEX.CATGeometricObjects
 
         public static System.Runtime.InteropServices.HandleRef getCPtr(CATForeignCurveData obj)
         {
-            return obj == null ? new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero) : obj.swigCPtr;
+            return obj == null ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
         }
 
         public System.Runtime.InteropServices.HandleRef GetNativeCPtr()
@@ -42,9 +42,9 @@ namespace Spatial.VALVIVEX.CATGeometricObjects
                         this.swigCMemOwn = false;
                         CATGeometricObjectsAPIPINVOKE.delete_CATForeignCurveData(this.swigCPtr);
                     }
-                    this.swigCPtr = new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+                    this.swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
                 }
-                global::System.GC.SuppressFinalize((object)this);
+                global::System.GC.SuppressFinalize(this);
                 base.Dispose();
             }
         }

@@ -19,7 +19,7 @@ namespace Spatial.VALVIVEX.CATGeometricObjects
         {
             // A null wrapper maps to a zero handle, which the native call receives as a null
             // pointer.
-            return obj == null ? new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero) : obj.swigCPtr;
+            return obj == null ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
         }
 
         public System.Runtime.InteropServices.HandleRef GetNativeCPtr()
@@ -47,9 +47,9 @@ namespace Spatial.VALVIVEX.CATGeometricObjects
                         CATGeometricObjectsAPIPINVOKE.delete_CATForeignGeometryData(this.swigCPtr);
                     }
                     // Zeroing the handle makes any repeated Dispose skip this block.
-                    this.swigCPtr = new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+                    this.swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
                 }
-                global::System.GC.SuppressFinalize((object)this);
+                global::System.GC.SuppressFinalize(this);
                 // swigCMemOwn is already false by this point, so the base sees the object as not
                 // owned.
                 base.Dispose();

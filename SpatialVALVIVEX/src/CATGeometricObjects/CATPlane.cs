@@ -63,7 +63,7 @@ public class CATPlane : CATSurface {
 			// exception is thrown.
 			if (cPtr != cPtrBefore)
 			{
-				global::System.IntPtr tmp = (global::System.IntPtr) cPtr ;
+				global::System.IntPtr tmp = cPtr ;
 				// false: the new wrapper does not own the returned plane, so disposing it never
 				// deletes it.
 				ioMathPlane = new Spatial.VALVIVEX.CATMathematics.CATMathPlane(tmp, false);

@@ -61,7 +61,7 @@ public class CATPointOnCurve : CATPoint {
       	{
 		if (cPtr != cPtrBefore)
 		{
-			global::System.IntPtr tmp = (global::System.IntPtr) cPtr ;
+			global::System.IntPtr tmp = cPtr ;
 			oParam = new CATCrvParam( tmp , false);
 		}
       

@@ -103,14 +103,14 @@ public class CATPointOnEdgeCurve : CATPointOnCurve {
       	{
 		if (cPtrCurves != cPtrBeforeCurves)
 		{
-			global::System.IntPtr tmp = (global::System.IntPtr) cPtrCurves;
+			global::System.IntPtr tmp = cPtrCurves;
 			ioSpecCurves = Spatial.VALVIVEX.Utils.CATICGMUnknownFactory.Make(new CATCurve(tmp, false)) as CATCurve;
 		}
 		// ioSpecParams is replaced by a non-owning wrapper only when the native call returned a
 		// different pointer.
 		if (cPtrParams != cPtrBeforeParams)
 		{
-			global::System.IntPtr tmp = (global::System.IntPtr) cPtrParams;
+			global::System.IntPtr tmp = cPtrParams;
 			ioSpecParams = new CATCrvParam(tmp, false);
 		}
       
@@ -136,7 +136,7 @@ public class CATPointOnEdgeCurve : CATPointOnCurve {
 	{
 		if (cPtr != cPtrBefore)
 		{
-			global::System.IntPtr tmp = (global::System.IntPtr) cPtr ;
+			global::System.IntPtr tmp = cPtr ;
 			ioParamOnCurve = new CATCrvParam( tmp , false);
 		}
 	}

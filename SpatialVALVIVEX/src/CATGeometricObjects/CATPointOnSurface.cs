@@ -61,7 +61,7 @@ public class CATPointOnSurface : CATPoint {
       	{
 		if (cPtr != cPtrBefore)
 		{
-			global::System.IntPtr tmp = (global::System.IntPtr) cPtr ;
+			global::System.IntPtr tmp = cPtr ;
 			ioParam = new CATSurParam(tmp, false);
 		}
         }
