@@ -289,9 +289,9 @@ using Spatial.VALVIVEX.CATMathematics;
     public void GetPoint(ref CATMathPoint ioPoint) {
       IntPtr ptr_CATMathPoint = CATMathPoint.getCPtr(ioPoint).Handle;
 
-	  // zero keeps the pointer that was passed in, so a replacement from the native side can be
+	  // originalPtr keeps the pointer that was passed in, so a replacement from the native side can be
 	  // detected afterwards.
-	  IntPtr zero = ptr_CATMathPoint;
+	  IntPtr originalPtr = ptr_CATMathPoint;
       try
       {
         // The native call may overwrite the pointer through the ref argument.
@@ -302,7 +302,7 @@ using Spatial.VALVIVEX.CATMathematics;
       {
 		// This runs in finally, so ioPoint is rebound even when a pending exception is thrown. If
 		// the pointer is unchanged, ioPoint stays the same object.
-		if (ptr_CATMathPoint != zero)
+		if (ptr_CATMathPoint != originalPtr)
 		{var ptr = ptr_CATMathPoint;
           // The new wrapper is built with the ownership flag false, so its Dispose does not delete
           // the native point.
@@ -321,9 +321,9 @@ using Spatial.VALVIVEX.CATMathematics;
     public void GetFirstDeriv(ref CATMathVector oFirstDeriv) {
       IntPtr ptr_CATMathVector = CATMathVector.getCPtr(oFirstDeriv).Handle;
 
-	  // This uses the same scheme as GetPoint. zero holds the incoming pointer, and oFirstDeriv is
+	  // This uses the same scheme as GetPoint. originalPtr holds the incoming pointer, and oFirstDeriv is
 	  // rebound to a non-owning wrapper only when the native side returns a different pointer.
-	  IntPtr zero = ptr_CATMathVector;
+	  IntPtr originalPtr = ptr_CATMathVector;
       try
       {
         CATGeometricObjectsAPIPINVOKE.CATCrvEvalLocal_GetFirstDeriv(swigCPtr, ref ptr_CATMathVector);
@@ -331,7 +331,7 @@ using Spatial.VALVIVEX.CATMathematics;
       }
       finally
       {
-		if (ptr_CATMathVector != zero)
+		if (ptr_CATMathVector != originalPtr)
 		{var ptr = ptr_CATMathVector;
           oFirstDeriv = new CATMathVector(ptr, false); }
         
@@ -349,7 +349,7 @@ using Spatial.VALVIVEX.CATMathematics;
       IntPtr ptr_CATMathVector = CATMathVector.getCPtr(ioSecondDeriv).Handle;
 
 	  // This uses the same replace-on-change scheme as GetPoint.
-	  IntPtr zero = ptr_CATMathVector;
+	  IntPtr originalPtr = ptr_CATMathVector;
       try
       {
         CATGeometricObjectsAPIPINVOKE.CATCrvEvalLocal_GetSecondDeriv(swigCPtr, ref ptr_CATMathVector);
@@ -357,7 +357,7 @@ using Spatial.VALVIVEX.CATMathematics;
       }
       finally
       {
-		if (ptr_CATMathVector != zero)
+		if (ptr_CATMathVector != originalPtr)
 		{var ptr = ptr_CATMathVector;
           ioSecondDeriv = new CATMathVector(ptr, false); }
         
@@ -375,7 +375,7 @@ using Spatial.VALVIVEX.CATMathematics;
       IntPtr ptr_CATMathVector = CATMathVector.getCPtr(ioThirdDeriv).Handle;
 
 	  // This uses the same replace-on-change scheme as GetPoint.
-	  IntPtr zero = ptr_CATMathVector;
+	  IntPtr originalPtr = ptr_CATMathVector;
       try
       {
         CATGeometricObjectsAPIPINVOKE.CATCrvEvalLocal_GetThirdDeriv(swigCPtr, ref ptr_CATMathVector);
@@ -383,7 +383,7 @@ using Spatial.VALVIVEX.CATMathematics;
       }
       finally
       {
-		if (ptr_CATMathVector != zero)
+		if (ptr_CATMathVector != originalPtr)
 		{var ptr = ptr_CATMathVector;
           ioThirdDeriv = new CATMathVector(ptr, false); }
         
