@@ -55,10 +55,10 @@ namespace Spatial.VALVIVEX.CATGMModelInterfaces
 
 		public virtual void SetRay(CATMathPoint iViewPoint, CATMathDirection iViewDirection)
 		{
-			System.IntPtr vtr = CATMathPoint.getCPtr(iViewPoint).Handle;
+			System.IntPtr viewPointPtr = CATMathPoint.getCPtr(iViewPoint).Handle;
 			try
 			{
-				CATGMModelInterfacesAPIPINVOKE.CATICGMPickAlongRay_SetRay(swigCPtr, vtr, CATMathDirection.getCPtr(iViewDirection));
+				CATGMModelInterfacesAPIPINVOKE.CATICGMPickAlongRay_SetRay(swigCPtr, viewPointPtr, CATMathDirection.getCPtr(iViewDirection));
 				if (CATGMModelInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMModelInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
 			}
 
@@ -75,11 +75,11 @@ namespace Spatial.VALVIVEX.CATGMModelInterfaces
 		{
 			// The point handle goes by reference, so native code may hand back a different native
 			// point.
-			System.IntPtr vtr = CATMathPoint.getCPtr(oViewPoint).Handle;
-			System.IntPtr vtr_org = vtr;
+			System.IntPtr viewPointPtr = CATMathPoint.getCPtr(oViewPoint).Handle;
+			System.IntPtr originalViewPointPtr = viewPointPtr;
 			try
 			{
-				CATGMModelInterfacesAPIPINVOKE.CATICGMPickAlongRay_GetRay(swigCPtr, ref vtr, CATMathDirection.getCPtr(oViewDirection));
+				CATGMModelInterfacesAPIPINVOKE.CATICGMPickAlongRay_GetRay(swigCPtr, ref viewPointPtr, CATMathDirection.getCPtr(oViewDirection));
 				if (CATGMModelInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMModelInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
 			}
 
@@ -88,9 +88,9 @@ namespace Spatial.VALVIVEX.CATGMModelInterfaces
 				// A replaced pointer is wrapped without ownership, so this wrapper never frees
 				// that native point. A null oViewPoint sends in a zero pointer, so any point
 				// returned for it always arrives as a new wrapper.
-				if (vtr != vtr_org)
+				if (viewPointPtr != originalViewPointPtr)
 				{
-					System.IntPtr oViewPoint_ptr = vtr;
+					System.IntPtr oViewPoint_ptr = viewPointPtr;
 					oViewPoint = new CATMathPoint(oViewPoint_ptr, false);
 				}
 			}

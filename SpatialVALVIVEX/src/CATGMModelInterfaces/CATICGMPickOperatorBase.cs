@@ -67,10 +67,10 @@ namespace Spatial.VALVIVEX.CATGMModelInterfaces
 		{
 			// Only the raw handle is passed, so a null transform reaches native code as a zero
 			// pointer.
-			System.IntPtr vtr = CATMathTransformation.getCPtr(iTransform).Handle;
+			System.IntPtr transformPtr = CATMathTransformation.getCPtr(iTransform).Handle;
 			try
 			{
-				CATGMModelInterfacesAPIPINVOKE.CATICGMPickOperatorBase_AddBody__SWIG_1(swigCPtr, CATBody.getCPtr(ipBody), CATCGMTessellateParam.getCPtr(iTessParameters), vtr, iPartId);
+				CATGMModelInterfacesAPIPINVOKE.CATICGMPickOperatorBase_AddBody__SWIG_1(swigCPtr, CATBody.getCPtr(ipBody), CATCGMTessellateParam.getCPtr(iTessParameters), transformPtr, iPartId);
 				if (CATGMModelInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMModelInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
 			}
 
@@ -81,10 +81,10 @@ namespace Spatial.VALVIVEX.CATGMModelInterfaces
 
 		public virtual void AddBodies(CATListPtrCATBody iBodies, CATCGMTessellateParam iTessParameters, CATMathTransformation iTransform, System.IntPtr iPartId)
 		{
-			System.IntPtr vtr = CATMathTransformation.getCPtr(iTransform).Handle;
+			System.IntPtr transformPtr = CATMathTransformation.getCPtr(iTransform).Handle;
 			try
 			{
-				CATGMModelInterfacesAPIPINVOKE.CATICGMPickOperatorBase_AddBodies__SWIG_1(swigCPtr, CATListPtrCATBody.getCPtr(iBodies), CATCGMTessellateParam.getCPtr(iTessParameters), vtr, iPartId);
+				CATGMModelInterfacesAPIPINVOKE.CATICGMPickOperatorBase_AddBodies__SWIG_1(swigCPtr, CATListPtrCATBody.getCPtr(iBodies), CATCGMTessellateParam.getCPtr(iTessParameters), transformPtr, iPartId);
 				if (CATGMModelInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMModelInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
 			}
 

@@ -46,10 +46,10 @@ namespace Spatial.VALVIVEX.CATGMModelInterfaces
 		{
 			// Only the raw pointer is passed, so a null point reaches native code as a zero
 			// pointer.
-			System.IntPtr vtr = CATSurParam.getCPtr(iPoint).Handle;
+			System.IntPtr pointPtr = CATSurParam.getCPtr(iPoint).Handle;
 			try
 			{
-				CATGMModelInterfacesAPIPINVOKE.CATICGMPositionPtFaceOperator_SetSurParam(swigCPtr, vtr);
+				CATGMModelInterfacesAPIPINVOKE.CATICGMPositionPtFaceOperator_SetSurParam(swigCPtr, pointPtr);
 				if (CATGMModelInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMModelInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
 			}
 
