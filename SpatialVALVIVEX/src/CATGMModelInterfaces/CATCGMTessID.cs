@@ -71,14 +71,14 @@ public class CATCGMTessID : IDisposable {
     return !(lhs == rhs);
     }
   /// <summary>
-  /// The first operand is named rhs but is the receiver, so a &lt; b calls a.operator_less_than(b).
+  /// The first operand, lhs, is the receiver, so a &lt; b calls a.operator_less_than(b).
   /// Unlike ==, a null left operand throws NullReferenceException.
   /// </summary>
-  public static bool operator <(CATCGMTessID rhs, CATCGMTessID lhs) {
-    return (rhs.operator_less_than(lhs) > 0) ? true : false;
+  public static bool operator <(CATCGMTessID lhs, CATCGMTessID rhs) {
+    return (lhs.operator_less_than(rhs) > 0) ? true : false;
     }
-  public static bool operator >(CATCGMTessID rhs, CATCGMTessID lhs) {
-    return (rhs.operator_greater_than(lhs) > 0) ? true : false;
+  public static bool operator >(CATCGMTessID lhs, CATCGMTessID rhs) {
+    return (lhs.operator_greater_than(rhs) > 0) ? true : false;
     }
 
 

@@ -69,20 +69,20 @@ public class CATCrvParam : IDisposable {
   }
 
   /// <summary>
-  /// The first parameter, named rhs, is the left operand and the receiver of the native call, so it
+  /// The first parameter, lhs, is the left operand and the receiver of the native call, so it
   /// must not be null. The native int result is true only when it is greater than zero.
   /// </summary>
-  public static bool operator <= (CATCrvParam rhs, CATCrvParam lhs) { //infix operator overloading
-    return (rhs.operator_less_than_or_equals(lhs) > 0 ? true : false);
+  public static bool operator <= (CATCrvParam lhs, CATCrvParam rhs) { //infix operator overloading
+    return (lhs.operator_less_than_or_equals(rhs) > 0 ? true : false);
   }
-  public static bool operator < (CATCrvParam rhs, CATCrvParam lhs) { //infix operator overloading
-    return (rhs.operator_less_than(lhs) > 0 ? true : false);
+  public static bool operator < (CATCrvParam lhs, CATCrvParam rhs) { //infix operator overloading
+    return (lhs.operator_less_than(rhs) > 0 ? true : false);
   }
-  public static bool operator >= (CATCrvParam rhs, CATCrvParam lhs) { //infix operator overloading
-    return (rhs.operator_greater_than_or_equals(lhs) > 0 ? true : false);
+  public static bool operator >= (CATCrvParam lhs, CATCrvParam rhs) { //infix operator overloading
+    return (lhs.operator_greater_than_or_equals(rhs) > 0 ? true : false);
   }
-  public static bool operator > (CATCrvParam rhs, CATCrvParam lhs) { //infix operator overloading
-    return (rhs.operator_greater_than(lhs) > 0 ? true : false);
+  public static bool operator > (CATCrvParam lhs, CATCrvParam rhs) { //infix operator overloading
+    return (lhs.operator_greater_than(rhs) > 0 ? true : false);
   }
   /// <summary>
   /// The casts to object keep the null tests from calling this operator again. Two null references
