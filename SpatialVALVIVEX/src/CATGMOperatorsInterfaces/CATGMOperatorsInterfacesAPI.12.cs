@@ -85,12 +85,12 @@ public partial class CATGMOperatorsInterfacesAPI {
   public static CATICGMTopWire CATCGMCreateTopWire(CATGeoFactory iFactory, CATTopData iData, int iNbCurves, CATCurve[] iCurves, CATCrvLimits[] iLimits, short[] iOrientations) {
     // A null iCurves array is passed as an empty handle array rather than rejected, so the native
     // call receives zero curve handles whatever iNbCurves says.
-    long iNbCurvesSize = (iCurves == null) ? 0 : iCurves.Length;
-    IntPtr[] iCurves_handle = new IntPtr[iNbCurvesSize];
+    long iCurvesSize = (iCurves == null) ? 0 : iCurves.Length;
+    IntPtr[] iCurves_handle = new IntPtr[iCurvesSize];
     // A null entry becomes IntPtr.Zero, so the native array keeps the same indexing as the managed
     // one. Skipping nulls would shift every later curve against its limits and orientation.
-    for(int iNbCurves_index=0;iNbCurves_index < iNbCurvesSize;iNbCurves_index++)
-      iCurves_handle[iNbCurves_index] = (iCurves[iNbCurves_index] == null)?System.IntPtr.Zero:iCurves[iNbCurves_index].Handle;
+    for(int iCurves_index=0;iCurves_index < iCurvesSize;iCurves_index++)
+      iCurves_handle[iCurves_index] = (iCurves[iCurves_index] == null)?System.IntPtr.Zero:iCurves[iCurves_index].Handle;
 
     // The limits are marshalled the same way as the curves, including a null array giving zero
     // handles and a null entry giving IntPtr.Zero.
@@ -115,7 +115,7 @@ public partial class CATGMOperatorsInterfacesAPI {
               // so unchanged entries keep their existing wrapper objects. A replaced curve is
               // re-wrapped through CATICGMUnknownFactory.Make and cast back to CATCurve. If that
               // cast fails the slot becomes null.
-              for(int iCurves_index=0;iCurves_index < iNbCurvesSize;iCurves_index++)
+              for(int iCurves_index=0;iCurves_index < iCurvesSize;iCurves_index++)
                 if (iCurves[iCurves_index]==null || iCurves[iCurves_index].Handle!=iCurves_handle[iCurves_index])
                   iCurves[iCurves_index] = (iCurves_handle[iCurves_index]!=System.IntPtr.Zero)?CATICGMUnknownFactory.Make(new CATCurve(iCurves_handle[iCurves_index],false)) as CATCurve:null;
 
