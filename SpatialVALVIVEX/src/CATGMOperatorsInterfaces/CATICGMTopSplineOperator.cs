@@ -44,12 +44,12 @@ namespace Spatial.VALVIVEX.CATGMOperatorsInterfaces {
 		public virtual int SetTangents(Spatial.VALVIVEX.CATMathematics.CATMathVector[] iTangents, int[] iImposition) {
 			// A null array goes across as an empty one, and null vectors as zero pointers.
 			// iImposition is passed unchanged, so the caller must match its length to iTangents.
-			int tmp0 = (iTangents == null) ? 0 : iTangents.Length;
-			System.IntPtr[] tmp1 = new System.IntPtr[tmp0];
-			for (int i = 0; i < tmp0; i++)
-				tmp1[i] = (iTangents[i] == null) ? System.IntPtr.Zero : iTangents[i].Handle;
+			int count = (iTangents == null) ? 0 : iTangents.Length;
+			System.IntPtr[] handles = new System.IntPtr[count];
+			for (int i = 0; i < count; i++)
+				handles[i] = (iTangents[i] == null) ? System.IntPtr.Zero : iTangents[i].Handle;
 			try {
-				int retVal = CATGMOperatorsInterfacesAPIPINVOKE.CATICGMTopSplineOperator_SetTangents(swigCPtr, tmp1, iImposition);
+				int retVal = CATGMOperatorsInterfacesAPIPINVOKE.CATICGMTopSplineOperator_SetTangents(swigCPtr, handles, iImposition);
 				// This check must come straight after the native call. When an error is pending,
 				// the exception takes the place of the return value.
 				if (CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
@@ -59,12 +59,12 @@ namespace Spatial.VALVIVEX.CATGMOperatorsInterfaces {
 		}
 
 		public virtual int SetCurvatureVectors(Spatial.VALVIVEX.CATMathematics.CATMathVector[] iCurvatures, int[] iImposition) {
-			int tmp0 = (iCurvatures == null) ? 0 : iCurvatures.Length;
-			System.IntPtr[] tmp1 = new System.IntPtr[tmp0];
-			for (int i = 0; i < tmp0; i++)
-				tmp1[i] = (iCurvatures[i] == null) ? System.IntPtr.Zero : iCurvatures[i].Handle;
+			int count = (iCurvatures == null) ? 0 : iCurvatures.Length;
+			System.IntPtr[] handles = new System.IntPtr[count];
+			for (int i = 0; i < count; i++)
+				handles[i] = (iCurvatures[i] == null) ? System.IntPtr.Zero : iCurvatures[i].Handle;
 			try {
-				int retVal = CATGMOperatorsInterfacesAPIPINVOKE.CATICGMTopSplineOperator_SetCurvatureVectors(swigCPtr, tmp1, iImposition);
+				int retVal = CATGMOperatorsInterfacesAPIPINVOKE.CATICGMTopSplineOperator_SetCurvatureVectors(swigCPtr, handles, iImposition);
 				if (CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
 				return retVal;
 			} finally {
@@ -93,12 +93,12 @@ namespace Spatial.VALVIVEX.CATGMOperatorsInterfaces {
 		/// The caller sizes oTangents, and native code writes a pointer into each slot of the copy.
 		/// </summary>
 		public int GetImposedTangents(Spatial.VALVIVEX.CATMathematics.CATMathVector[] oTangents, int[] oImposition) {
-			int tmp0 = (oTangents == null) ? 0 : oTangents.Length;
-			System.IntPtr[] tmp1 = new System.IntPtr[tmp0];
-			for (int i = 0; i < tmp0; i++)
-				tmp1[i] = (oTangents[i] == null) ? System.IntPtr.Zero : oTangents[i].Handle;
+			int count = (oTangents == null) ? 0 : oTangents.Length;
+			System.IntPtr[] handles = new System.IntPtr[count];
+			for (int i = 0; i < count; i++)
+				handles[i] = (oTangents[i] == null) ? System.IntPtr.Zero : oTangents[i].Handle;
 			try {
-				int retVal = CATGMOperatorsInterfacesAPIPINVOKE.CATICGMTopSplineOperator_GetImposedTangents(swigCPtr, tmp1, oImposition);
+				int retVal = CATGMOperatorsInterfacesAPIPINVOKE.CATICGMTopSplineOperator_GetImposedTangents(swigCPtr, handles, oImposition);
 				if (CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
 				return retVal;
 			} finally {
@@ -106,26 +106,26 @@ namespace Spatial.VALVIVEX.CATGMOperatorsInterfaces {
 				// is thrown. A slot whose pointer is unchanged keeps its wrapper. A changed slot
 				// gets a new wrapper that does not own the native vector, and a zero pointer
 				// leaves null.
-				for (int i = 0; i < tmp0; i++) {
-					System.IntPtr tmp2 = tmp1[i];
-					if (oTangents[i] == null || oTangents[i].Handle != tmp2) oTangents[i] = (tmp2 == System.IntPtr.Zero) ? null : new Spatial.VALVIVEX.CATMathematics.CATMathVector(tmp2, false);
+				for (int i = 0; i < count; i++) {
+					System.IntPtr handle = handles[i];
+					if (oTangents[i] == null || oTangents[i].Handle != handle) oTangents[i] = (handle == System.IntPtr.Zero) ? null : new Spatial.VALVIVEX.CATMathematics.CATMathVector(handle, false);
 				}
 			}
 		}
 
 		public int GetImposedCurvatureVectors(Spatial.VALVIVEX.CATMathematics.CATMathVector[] oCurvatures, int[] oImposition) {
-			int tmp0 = (oCurvatures == null) ? 0 : oCurvatures.Length;
-			System.IntPtr[] tmp1 = new System.IntPtr[tmp0];
-			for (int i = 0; i < tmp0; i++)
-				tmp1[i] = (oCurvatures[i] == null) ? System.IntPtr.Zero : oCurvatures[i].Handle;
+			int count = (oCurvatures == null) ? 0 : oCurvatures.Length;
+			System.IntPtr[] handles = new System.IntPtr[count];
+			for (int i = 0; i < count; i++)
+				handles[i] = (oCurvatures[i] == null) ? System.IntPtr.Zero : oCurvatures[i].Handle;
 			try {
-				int retVal = CATGMOperatorsInterfacesAPIPINVOKE.CATICGMTopSplineOperator_GetImposedCurvatureVectors(swigCPtr, tmp1, oImposition);
+				int retVal = CATGMOperatorsInterfacesAPIPINVOKE.CATICGMTopSplineOperator_GetImposedCurvatureVectors(swigCPtr, handles, oImposition);
 				if (CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
 				return retVal;
 			} finally {
-				for (int i = 0; i < tmp0; i++) {
-					System.IntPtr tmp2 = tmp1[i];
-					if (oCurvatures[i] == null || oCurvatures[i].Handle != tmp2) oCurvatures[i] = (tmp2 == System.IntPtr.Zero) ? null : new Spatial.VALVIVEX.CATMathematics.CATMathVector(tmp2, false);
+				for (int i = 0; i < count; i++) {
+					System.IntPtr handle = handles[i];
+					if (oCurvatures[i] == null || oCurvatures[i].Handle != handle) oCurvatures[i] = (handle == System.IntPtr.Zero) ? null : new Spatial.VALVIVEX.CATMathematics.CATMathVector(handle, false);
 				}
 			}
 		}
@@ -134,35 +134,35 @@ namespace Spatial.VALVIVEX.CATGMOperatorsInterfaces {
 		/// The same array rules as GetImposedTangents apply, without imposition flags.
 		/// </summary>
 		public int GetComputedTangents(Spatial.VALVIVEX.CATMathematics.CATMathVector[] oTangents) {
-			int tmp0 = (oTangents == null) ? 0 : oTangents.Length;
-			System.IntPtr[] tmp1 = new System.IntPtr[tmp0];
-			for (int i = 0; i < tmp0; i++)
-				tmp1[i] = (oTangents[i] == null) ? System.IntPtr.Zero : oTangents[i].Handle;
+			int count = (oTangents == null) ? 0 : oTangents.Length;
+			System.IntPtr[] handles = new System.IntPtr[count];
+			for (int i = 0; i < count; i++)
+				handles[i] = (oTangents[i] == null) ? System.IntPtr.Zero : oTangents[i].Handle;
 			try {
-				int retVal = CATGMOperatorsInterfacesAPIPINVOKE.CATICGMTopSplineOperator_GetComputedTangents(swigCPtr, tmp1);
+				int retVal = CATGMOperatorsInterfacesAPIPINVOKE.CATICGMTopSplineOperator_GetComputedTangents(swigCPtr, handles);
 				if (CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
 				return retVal;
 			} finally {
-				for (int i = 0; i < tmp0; i++) {
-					System.IntPtr tmp2 = tmp1[i];
-					if (oTangents[i] == null || oTangents[i].Handle != tmp2) oTangents[i] = (tmp2 == System.IntPtr.Zero) ? null : new Spatial.VALVIVEX.CATMathematics.CATMathVector(tmp2, false);
+				for (int i = 0; i < count; i++) {
+					System.IntPtr handle = handles[i];
+					if (oTangents[i] == null || oTangents[i].Handle != handle) oTangents[i] = (handle == System.IntPtr.Zero) ? null : new Spatial.VALVIVEX.CATMathematics.CATMathVector(handle, false);
 				}
 			}
 		}
 
 		public int GetComputedCurvatureVectors(Spatial.VALVIVEX.CATMathematics.CATMathVector[] oCurvatures) {
-			int tmp0 = (oCurvatures == null) ? 0 : oCurvatures.Length;
-			System.IntPtr[] tmp1 = new System.IntPtr[tmp0];
-			for (int i = 0; i < tmp0; i++)
-				tmp1[i] = (oCurvatures[i] == null) ? System.IntPtr.Zero : oCurvatures[i].Handle;
+			int count = (oCurvatures == null) ? 0 : oCurvatures.Length;
+			System.IntPtr[] handles = new System.IntPtr[count];
+			for (int i = 0; i < count; i++)
+				handles[i] = (oCurvatures[i] == null) ? System.IntPtr.Zero : oCurvatures[i].Handle;
 			try {
-				int retVal = CATGMOperatorsInterfacesAPIPINVOKE.CATICGMTopSplineOperator_GetComputedCurvatureVectors(swigCPtr, tmp1);
+				int retVal = CATGMOperatorsInterfacesAPIPINVOKE.CATICGMTopSplineOperator_GetComputedCurvatureVectors(swigCPtr, handles);
 				if (CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Pending) throw CATGMOperatorsInterfacesAPIPINVOKE.SWIGPendingException.Retrieve();
 				return retVal;
 			} finally {
-				for (int i = 0; i < tmp0; i++) {
-					System.IntPtr tmp2 = tmp1[i];
-					if (oCurvatures[i] == null || oCurvatures[i].Handle != tmp2) oCurvatures[i] = (tmp2 == System.IntPtr.Zero) ? null : new Spatial.VALVIVEX.CATMathematics.CATMathVector(tmp2, false);
+				for (int i = 0; i < count; i++) {
+					System.IntPtr handle = handles[i];
+					if (oCurvatures[i] == null || oCurvatures[i].Handle != handle) oCurvatures[i] = (handle == System.IntPtr.Zero) ? null : new Spatial.VALVIVEX.CATMathematics.CATMathVector(handle, false);
 				}
 			}
 		}
