@@ -8,7 +8,7 @@ namespace TorraTia
     {
         public void Execute()
         {
-            string inputFile = System.IO.Path.GetFullPath(@"SpaiPrcInputFiles/simp_sigm_probe.prc");
+            string inputFile = Path.GetFullPath(@"SpaiPrcInputFiles/simp_sigm_probe.prc");
             string outputFile = Path.ChangeExtension(Path.GetFileName(inputFile), ".valvivex");
             BriveLorSession.Init();
             BriveLorView view = new BriveLorView();
