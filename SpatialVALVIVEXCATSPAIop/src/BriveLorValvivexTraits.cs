@@ -14,8 +14,7 @@ public class BriveLorValvivexTraits {
   /// The selection array goes to the native side as a plain array; it is not replaced.
   /// </summary>
   public static void OpenPicture(int iAscii, int iColour, int iTransparency, int iAsYouSave, double iResolution, int iNumElToEx, ref int[] ioIndexElToEx) {
-    int[] indexElToEx = ioIndexElToEx;
-    CATSPAIopAPIPINVOKE.BriveLorValvivexTraits_OpenPicture(iAscii, iColour, iTransparency, iAsYouSave, iResolution, iNumElToEx, indexElToEx);
+    CATSPAIopAPIPINVOKE.BriveLorValvivexTraits_OpenPicture(iAscii, iColour, iTransparency, iAsYouSave, iResolution, iNumElToEx, ioIndexElToEx);
     if (CATSPAIopAPIPINVOKE.SWIGPendingException.Pending) throw CATSPAIopAPIPINVOKE.SWIGPendingException.Retrieve();
   }
 
