@@ -1,6 +1,6 @@
 /*
  * Part of the stand-in for the native kernel (not the kernel itself).
- * Serves the job "Geometry laws, topology and measures run on the host stand-in" (part 001):
+ * Serves part 001's geometry laws, topology and measures:
  * the host hands over a geometry factory; the factory makes linear laws (evaluated, their equation
  * read, duplicated); point and line bodies are made from coordinates and counted by cells; the
  * length of a body and the minimum distance between two bodies are measured.

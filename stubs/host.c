@@ -66,7 +66,7 @@ void host_exception(int module, int kind, const char *message) {
                                        outOfMemory, overflow, system};                           \
     memcpy(exceptions[HOST_##M], all, sizeof all);                                                \
   }                                                                                               \
-  /* No job raises an argument exception or returns a string: those callbacks are not kept. */     \
+  /* No call raises an argument exception or returns a string: those callbacks are not kept. */    \
   void SWIGRegisterExceptionArgumentCallbacks_##M##API(void *argument, void *argumentNull,        \
                                                         void *argumentOutOfRange) {               \
     (void)argument; (void)argumentNull; (void)argumentOutOfRange;                                 \

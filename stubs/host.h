@@ -1,6 +1,6 @@
 /*
  * Stand-in for the native kernel (a CAD system that is not available here).
- * It is not the kernel: it answers the few entry points that the binding's jobs call,
+ * It is not the kernel: it answers the few entry points that the tests and the program call,
  * plainly and computed from their inputs, under each module's library name.
  */
 #ifndef VALVIVEX_HOST_H

@@ -1,5 +1,5 @@
 /*
- * Part of the stand-in for the native kernel (not the kernel itself). It serves the jobs of
+ * Part of the stand-in for the native kernel (not the kernel itself). It serves the tests of
  * part 001 that run strings, vector maths, polynomials and the kernel's error report: Unicode strings
  * (CATSystem), vectors and directions (CATMathematics, where a null vector is reported as a kernel
  * error), and univariate polynomials solved over an interval (CATAdvancedMathematics).

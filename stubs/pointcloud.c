@@ -1,6 +1,6 @@
 /*
  * Part of the stand-in for the native kernel (not the kernel itself).
- * Serves the job "Point clouds run on the host stand-in" (part 001, CATCGMComponent): a data builder
+ * Serves part 001's point clouds (CATCGMComponent): a data builder
  * keeps the points (merging those closer than its tolerance when asked), its data gives a full cloud,
  * and a box filter makes a sub cloud of the points inside the box. Shared pointers are counted.
  * It also answers the CATMathBox constructor from six values, which the box filter reads.

@@ -1,6 +1,6 @@
 /*
  * Part of the stand-in for the native kernel (not the kernel itself).
- * Serves the jobs "The sample's node export" and "The layout view" (part 002, CATSPAIop): the
+ * Serves the node export and the layout view (part 002, CATSPAIop): the
  * program's samples NodeToFileExample and LayoutViewToFileExample.
  * A model file, in the stand-in's plain form, is a text file with one element per non-empty line.
  * The metafile is plain text: per picture, its number, its options, then the exported elements
