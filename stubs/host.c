@@ -11,7 +11,7 @@ typedef void (*host_exception_callback)(const char *message);
 typedef void (*host_error_callback_001)(const char *message, const char *details);
 typedef void (*host_error_callback_002)(const char *message);
 
-static host_exception_callback exceptions[HOST_MODULE_COUNT][11];
+static host_exception_callback exceptions[HOST_MODULE_COUNT][HOST_EXCEPTION_COUNT];
 static void *kernelErrors[HOST_MODULE_COUNT];
 
 /* Writes s into out with the five XML entities escaped; returns the length written. */
@@ -61,9 +61,9 @@ void host_exception(int module, int kind, const char *message) {
       host_exception_callback io, host_exception_callback nullReference,                         \
       host_exception_callback outOfMemory, host_exception_callback overflow,                     \
       host_exception_callback system) {                                                          \
-    host_exception_callback all[11] = {application, arithmetic, divideByZero, indexOutOfRange,   \
-                                       invalidCast, invalidOperation, io, nullReference,         \
-                                       outOfMemory, overflow, system};                           \
+    host_exception_callback all[HOST_EXCEPTION_COUNT] = {                                        \
+        application, arithmetic, divideByZero, indexOutOfRange, invalidCast, invalidOperation,   \
+        io, nullReference, outOfMemory, overflow, system};                                       \
     memcpy(exceptions[HOST_##M], all, sizeof all);                                                \
   }                                                                                               \
   /* No call raises an argument exception or returns a string: those callbacks are not kept. */    \

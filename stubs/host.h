@@ -20,7 +20,7 @@ enum host_exception {
   HOST_ApplicationException, HOST_ArithmeticException, HOST_DivideByZeroException,
   HOST_IndexOutOfRangeException, HOST_InvalidCastException, HOST_InvalidOperationException,
   HOST_IOException, HOST_NullReferenceException, HOST_OutOfMemoryException,
-  HOST_OverflowException, HOST_SystemException
+  HOST_OverflowException, HOST_SystemException, HOST_EXCEPTION_COUNT
 };
 
 /* Reports a kernel error to the managed side of `module`: part 001's modules receive the message and
