@@ -176,8 +176,11 @@ void *CSharp_CATCGMCreateTopPointXYZ(void *factory, void *topData, double x, dou
   return b;
 }
 
+static double dot3(const double *a, const double *b) { return a[0] * b[0] + a[1] * b[1] + a[2] * b[2]; }
+
 static double dist(const double *a, const double *b) {
-  return sqrt((a[0] - b[0]) * (a[0] - b[0]) + (a[1] - b[1]) * (a[1] - b[1]) + (a[2] - b[2]) * (a[2] - b[2]));
+  double d[3] = {a[0] - b[0], a[1] - b[1], a[2] - b[2]};
+  return sqrt(dot3(d, d));
 }
 
 void *CSharp_CATCGMCreateTopLineFromPoints(void *factory, void *topData, void *p1, void *p2) {
@@ -248,16 +251,14 @@ static double clamp01(double x) { return x < 0 ? 0 : x > 1 ? 1 : x; }
 static double segment_distance(const double *p0, const double *p1, const double *q0, const double *q1) {
   double d1[3], d2[3], r[3], s, t;
   for (int i = 0; i < 3; i++) { d1[i] = p1[i] - p0[i]; d2[i] = q1[i] - q0[i]; r[i] = p0[i] - q0[i]; }
-  double a = d1[0] * d1[0] + d1[1] * d1[1] + d1[2] * d1[2];
-  double e = d2[0] * d2[0] + d2[1] * d2[1] + d2[2] * d2[2];
-  double f = d2[0] * r[0] + d2[1] * r[1] + d2[2] * r[2];
+  double a = dot3(d1, d1), e = dot3(d2, d2), f = dot3(d2, r);
   if (a == 0 && e == 0) { s = t = 0; }
   else if (a == 0) { s = 0; t = clamp01(f / e); }
   else {
-    double c = d1[0] * r[0] + d1[1] * r[1] + d1[2] * r[2];
+    double c = dot3(d1, r);
     if (e == 0) { t = 0; s = clamp01(-c / a); }
     else {
-      double b = d1[0] * d2[0] + d1[1] * d2[1] + d1[2] * d2[2], den = a * e - b * b;
+      double b = dot3(d1, d2), den = a * e - b * b;
       s = den != 0 ? clamp01((b * f - c * e) / den) : 0;
       t = (b * s + f) / e;
       if (t < 0) { t = 0; s = clamp01(-c / a); }

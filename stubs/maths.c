@@ -75,7 +75,14 @@ static vec *vec_new(double x, double y, double z) {
   return v;
 }
 
-static double vec_norm(const vec *v) { return sqrt(v->x * v->x + v->y * v->y + v->z * v->z); }
+static double vec_dot(const vec *a, const vec *b) { return a->x * b->x + a->y * b->y + a->z * b->z; }
+
+static double vec_norm(const vec *v) { return sqrt(vec_dot(v, v)); }
+
+static vec vec_cross(const vec *a, const vec *b) {
+  vec c = {a->y * b->z - a->z * b->y, a->z * b->x - a->x * b->z, a->x * b->y - a->y * b->x};
+  return c;
+}
 
 void *CSharp_new_CATMathVector__SWIG_1(double x, double y, double z) { return vec_new(x, y, z); }
 
@@ -87,7 +94,8 @@ void *CSharp_CATMathVector_operator_plus(vec *a, vec *b) {
 /* Cross product. */
 void *CSharp_CATMathVector_operator_caret(vec *a, vec *b) {
   if (!a || !b) { host_exception(HOST_CATMathematics, HOST_NullReferenceException, "null vector operand"); return NULL; }
-  return vec_new(a->y * b->z - a->z * b->y, a->z * b->x - a->x * b->z, a->x * b->y - a->y * b->x);
+  vec c = vec_cross(a, b);
+  return vec_new(c.x, c.y, c.z);
 }
 
 double CSharp_CATMathVector_GetZ(vec *self) { return self ? self->z : NAN; }
@@ -97,10 +105,8 @@ double CSharp_CATMathVector_Norm(vec *self) { return self ? vec_norm(self) : NAN
 /* Unsigned angle in [0, pi], from the norm of the cross product and the dot product. */
 double CSharp_CATMathVector_GetAngleTo__SWIG_0(vec *self, vec *other) {
   if (!self || !other) { host_exception(HOST_CATMathematics, HOST_NullReferenceException, "null vector"); return NAN; }
-  vec c = {self->y * other->z - self->z * other->y, self->z * other->x - self->x * other->z,
-           self->x * other->y - self->y * other->x};
-  double dot = self->x * other->x + self->y * other->y + self->z * other->z;
-  return atan2(vec_norm(&c), dot);
+  vec c = vec_cross(self, other);
+  return atan2(vec_norm(&c), vec_dot(self, other));
 }
 
 void CSharp_delete_CATMathVector(vec *self) { free(self); }
