@@ -2295,13 +2295,13 @@ class CATSystemAPIPINVOKE {
   public static extern global::System.IntPtr CATUnicodeString_operator_plus__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("CATSystemAPI", EntryPoint="CSharp_CATUuid_UUID_to_chaine__SWIG_0")]
-  public static extern void CATUuid_UUID_to_chaine__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, uint jarg3);
+  public static extern void CATUuid_UUID_to_chaine__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Text.StringBuilder jarg2, uint jarg3);
 
   [global::System.Runtime.InteropServices.DllImport("CATSystemAPI", EntryPoint="CSharp_CATUuid_UUID_to_chaine__SWIG_1")]
-  public static extern void CATUuid_UUID_to_chaine__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  public static extern void CATUuid_UUID_to_chaine__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Text.StringBuilder jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("CATSystemAPI", EntryPoint="CSharp_CATUuid_UUID_to_struct")]
-  public static extern void CATUuid_UUID_to_struct(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  public static extern void CATUuid_UUID_to_struct(global::System.Runtime.InteropServices.HandleRef jarg1, byte[] jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("CATSystemAPI", EntryPoint="CSharp_CATUuid_operator_equals_equals")]
   public static extern int CATUuid_operator_equals_equals(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);

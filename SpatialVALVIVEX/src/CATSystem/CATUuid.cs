@@ -64,17 +64,27 @@ public class CATUuid : IDisposable {
     if (CATSystemAPIPINVOKE.SWIGPendingException.Pending) throw CATSystemAPIPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void UUID_to_chaine(string oChar, uint iMaxChaineSize) {
+  /// <summary>
+  /// The native text is written into oChar, whose capacity is raised to iMaxChaineSize first.
+  /// </summary>
+  public void UUID_to_chaine(System.Text.StringBuilder oChar, uint iMaxChaineSize) {
+    oChar.EnsureCapacity((int)iMaxChaineSize);
     CATSystemAPIPINVOKE.CATUuid_UUID_to_chaine__SWIG_0(swigCPtr, oChar, iMaxChaineSize);
     if (CATSystemAPIPINVOKE.SWIGPendingException.Pending) throw CATSystemAPIPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void UUID_to_chaine(string oChar) {
+  /// <summary>
+  /// No length goes with oChar, so give it the capacity of the full text first.
+  /// </summary>
+  public void UUID_to_chaine(System.Text.StringBuilder oChar) {
     CATSystemAPIPINVOKE.CATUuid_UUID_to_chaine__SWIG_1(swigCPtr, oChar);
     if (CATSystemAPIPINVOKE.SWIGPendingException.Pending) throw CATSystemAPIPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void UUID_to_struct(string oStruct) {
+  /// <summary>
+  /// No length goes with oStruct, so size it to the native structure first.
+  /// </summary>
+  public void UUID_to_struct(byte[] oStruct) {
     CATSystemAPIPINVOKE.CATUuid_UUID_to_struct(swigCPtr, oStruct);
     if (CATSystemAPIPINVOKE.SWIGPendingException.Pending) throw CATSystemAPIPINVOKE.SWIGPendingException.Retrieve();
   }
