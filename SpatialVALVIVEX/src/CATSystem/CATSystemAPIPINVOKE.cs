@@ -2604,13 +2604,13 @@ class CATSystemAPIPINVOKE {
   public static extern void SPAArrayOfInt_Own_set(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("CATSystemAPI", EntryPoint="CSharp_SPAArrayOfInt_SetArray")]
-  public static extern void SPAArrayOfInt_SetArray(global::System.Runtime.InteropServices.HandleRef jarg1, ref int jarg2, int jarg3);
+  public static extern void SPAArrayOfInt_SetArray(global::System.Runtime.InteropServices.HandleRef jarg1, int[] jarg2, int jarg3);
 
   [global::System.Runtime.InteropServices.DllImport("CATSystemAPI", EntryPoint="CSharp_SPAArrayOfInt_Size")]
   public static extern int SPAArrayOfInt_Size(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("CATSystemAPI", EntryPoint="CSharp_SPAArrayOfInt_ToArray")]
-  public static extern void SPAArrayOfInt_ToArray(global::System.Runtime.InteropServices.HandleRef jarg1, ref int jarg2);
+  public static extern void SPAArrayOfInt_ToArray(global::System.Runtime.InteropServices.HandleRef jarg1, int[] jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("CATSystemAPI", EntryPoint="CSharp_SPAArrayOfShort_Clear")]
   public static extern void SPAArrayOfShort_Clear(global::System.Runtime.InteropServices.HandleRef jarg1);

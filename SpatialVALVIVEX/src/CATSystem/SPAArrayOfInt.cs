@@ -101,13 +101,16 @@ public class SPAArrayOfInt : IDisposable {
     return ret;
   }
 
-  public void SetArray(ref int newarray, int newsize) {
-    CATSystemAPIPINVOKE.SPAArrayOfInt_SetArray(swigCPtr, ref newarray, newsize);
+  public void SetArray(int[] newarray, int newsize) {
+    CATSystemAPIPINVOKE.SPAArrayOfInt_SetArray(swigCPtr, newarray, newsize);
     if (CATSystemAPIPINVOKE.SWIGPendingException.Pending) throw CATSystemAPIPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void ToArray(ref int ioArray) {
-    CATSystemAPIPINVOKE.SPAArrayOfInt_ToArray(swigCPtr, ref ioArray);
+  /// <summary>
+  /// No length goes with ioArray, so size it from Size() first.
+  /// </summary>
+  public void ToArray(int[] ioArray) {
+    CATSystemAPIPINVOKE.SPAArrayOfInt_ToArray(swigCPtr, ioArray);
     if (CATSystemAPIPINVOKE.SWIGPendingException.Pending) throw CATSystemAPIPINVOKE.SWIGPendingException.Retrieve();
   }
 
