@@ -87,6 +87,11 @@ public class CATMathFoundationX : CATMathFunctionX {
       if (CATAdvancedMathematicsAPIPINVOKE.SWIGPendingException.Pending) throw CATAdvancedMathematicsAPIPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } finally {
+      // Each handle the native side changed comes back as a wrapper that does not own the component.
+      for (int i = 0; i < ioComponents_vecsize; i++) {
+        if (ioComponents_handle[i] != (ioComponents[i]!=null? ioComponents[i].Handle : IntPtr.Zero))
+          ioComponents[i] = (ioComponents_handle[i] == IntPtr.Zero) ? null : new CATMathFunctionGeneral(ioComponents_handle[i], false);
+      }
     }
   }
 

@@ -130,6 +130,11 @@ public class CATMathFoundationXY : CATMathFunctionXY {
       if (CATAdvancedMathematicsAPIPINVOKE.SWIGPendingException.Pending) throw CATAdvancedMathematicsAPIPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       } finally {
+        // Each handle the native side changed comes back as a wrapper that does not own the component.
+        for (int i = 0; i < swig_ioComponents_dim0; i++) {
+          if (swig_ioComponents[i] != (ioComponents[i] == null ? System.IntPtr.Zero : ioComponents[i].Handle))
+            ioComponents[i] = swig_ioComponents[i] == System.IntPtr.Zero ? null : new CATMathFunctionGeneral(swig_ioComponents[i], false);
+        }
       }
     }
   }

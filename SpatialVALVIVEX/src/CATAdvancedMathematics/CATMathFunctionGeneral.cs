@@ -90,6 +90,11 @@ public class CATMathFunctionGeneral : Spatial.VALVIVEX.CATMathematics.CATCGMVirt
       if (CATAdvancedMathematicsAPIPINVOKE.SWIGPendingException.Pending) throw CATAdvancedMathematicsAPIPINVOKE.SWIGPendingException.Retrieve();
       return retVal;
     } finally {
+      // Each handle the native side changed comes back as a wrapper that does not own the component.
+      for (int i = 0; i < component_Length; ++i) {
+        if (portArrOfioComponents[i] != (ioComponents[i] != null ? ioComponents[i].Handle : global::System.IntPtr.Zero))
+          ioComponents[i] = portArrOfioComponents[i] == global::System.IntPtr.Zero ? null : new CATMathFunctionGeneral(portArrOfioComponents[i], false);
+      }
     }
   }
 

@@ -386,13 +386,15 @@ namespace Spatial.VALVIVEX.CATAdvancedMathematics {
 
       int retVal;
       try {
-        // ioComponentsPtr is not read after the call, so nothing the native side writes into it
-        // reaches ioComponents.
         retVal = CATAdvancedMathematicsAPIPINVOKE.CATMathPolynomX_GetDirectComponents(swigCPtr, iSizeOfComponents, ioComponentsPtr);
         if (CATAdvancedMathematicsAPIPINVOKE.SWIGPendingException.Pending) throw CATAdvancedMathematicsAPIPINVOKE.SWIGPendingException.Retrieve();
         return retVal;
       }
       finally {
+        // Each handle the native side changed comes back as a wrapper that does not own the component.
+        for (int ioComponentsIndex = 0; ioComponentsIndex < ioComponentsCount; ioComponentsIndex++)
+          if (ioComponentsPtr[ioComponentsIndex] != ((ioComponents[ioComponentsIndex] == null) ? IntPtr.Zero : ioComponents[ioComponentsIndex].Handle))
+            ioComponents[ioComponentsIndex] = (ioComponentsPtr[ioComponentsIndex] == IntPtr.Zero) ? null : new CATMathFunctionGeneral(ioComponentsPtr[ioComponentsIndex], false);
       }
     }
 

@@ -371,12 +371,15 @@ public class CATMathPolynomXY : CATMathFoundationXY {
       ioComponents_handle[i] = ioComponents[i] == null ? System.IntPtr.Zero : CATMathFunctionGeneral.getCPtr(ioComponents[i]).Handle;
     }
     try {
-      // Only the raw handle array is passed, so the return value is the only result this wrapper
-      // hands back.
       int ret = CATAdvancedMathematicsAPIPINVOKE.CATMathPolynomXY_GetDirectComponents(swigCPtr, iSizeOfComponents, ioComponents_handle);
       if (CATAdvancedMathematicsAPIPINVOKE.SWIGPendingException.Pending) throw CATAdvancedMathematicsAPIPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } finally {
+      // Each handle the native side changed comes back as a wrapper that does not own the component.
+      for (uint i = 0; i < ioComponents_len; i++) {
+        if (ioComponents_handle[i] != (ioComponents[i] == null ? System.IntPtr.Zero : CATMathFunctionGeneral.getCPtr(ioComponents[i]).Handle))
+          ioComponents[i] = ioComponents_handle[i] == System.IntPtr.Zero ? null : new CATMathFunctionGeneral(ioComponents_handle[i], false);
+      }
     }
   }
 
